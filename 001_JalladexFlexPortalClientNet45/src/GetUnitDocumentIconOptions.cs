@@ -1,0 +1,41 @@
+namespace Jalladex.Flex.Portal.Client.Net45
+{
+	#region Options
+	
+	/// <summary>
+	/// States and Settings are kept verbatim, and the flag keeps null apart from false.
+	/// </summary>
+	public sealed class GetUnitDocumentIconOptions
+	{
+	
+
+		private string _States;
+		
+		public string States
+		{
+		    get { return this._States; }
+		    set { this._States = value; }
+		}
+		
+
+		private string _Settings;
+		
+		public string Settings
+		{
+		    get { return this._Settings; }
+		    set { this._Settings = value; }
+		}
+		
+		private bool? _HistoricalMeasurements;
+		
+		public bool? HistoricalMeasurements
+		{
+		    get { return this._HistoricalMeasurements; }
+		    set { this._HistoricalMeasurements = value; }
+		}
+		
+	}
+	
+	
+	#endregion
+}

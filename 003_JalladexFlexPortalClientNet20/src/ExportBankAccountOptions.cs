@@ -1,0 +1,121 @@
+using System;
+
+namespace Jalladex.Flex.Portal.Client.Net20
+{
+    /// <summary>
+    /// The account filter fields plus Format; keep them in step with GetBankAccountOptions.
+    /// </summary>
+    public sealed class ExportBankAccountOptions
+    {
+        private String _From;
+        private String _Through;
+        private String _TimeZone;
+        /// <summary>
+        /// Period is a nullable Int32, so null leaves it out of the request.
+        /// </summary>
+        private Nullable<Int32> _Period;
+        private String _LocationKid;
+        private String _UnitKid;
+        private String _UserKid;
+        private String _Kind;
+        /// <summary>
+        /// Null Include flags leave the choice to the service default.
+        /// </summary>
+        private Nullable<Boolean> _IncludeZero;
+        private Nullable<Boolean> _IncludeBookings;
+        private Nullable<Boolean> _IncludeMonthly;
+        /// <summary>
+        /// Paging still applies to the export, so an export may be cut at Limit rows.
+        /// </summary>
+        private Nullable<Int32> _Offset;
+        private Nullable<Int32> _Limit;
+        /// <summary>
+        /// Output format string, passed on unchecked.
+        /// </summary>
+        private String _Format;
+
+        public String From
+        {
+            get { return _From; }
+            set { _From = value; }
+        }
+
+        public String Through
+        {
+            get { return _Through; }
+            set { _Through = value; }
+        }
+
+        public String TimeZone
+        {
+            get { return _TimeZone; }
+            set { _TimeZone = value; }
+        }
+
+        public Nullable<Int32> Period
+        {
+            get { return _Period; }
+            set { _Period = value; }
+        }
+
+        public String LocationKid
+        {
+            get { return _LocationKid; }
+            set { _LocationKid = value; }
+        }
+
+        public String UnitKid
+        {
+            get { return _UnitKid; }
+            set { _UnitKid = value; }
+        }
+
+        public String UserKid
+        {
+            get { return _UserKid; }
+            set { _UserKid = value; }
+        }
+
+        public String Kind
+        {
+            get { return _Kind; }
+            set { _Kind = value; }
+        }
+
+        public Nullable<Boolean> IncludeZero
+        {
+            get { return _IncludeZero; }
+            set { _IncludeZero = value; }
+        }
+
+        public Nullable<Boolean> IncludeBookings
+        {
+            get { return _IncludeBookings; }
+            set { _IncludeBookings = value; }
+        }
+
+        public Nullable<Boolean> IncludeMonthly
+        {
+            get { return _IncludeMonthly; }
+            set { _IncludeMonthly = value; }
+        }
+
+        public Nullable<Int32> Offset
+        {
+            get { return _Offset; }
+            set { _Offset = value; }
+        }
+
+        public Nullable<Int32> Limit
+        {
+            get { return _Limit; }
+            set { _Limit = value; }
+        }
+
+        public String Format
+        {
+            get { return _Format; }
+            set { _Format = value; }
+        }
+    }
+}
