@@ -1,8 +1,6 @@
 /* ----- GENERATED CODE ----- DO NOT EDIT ----- DO NOT EDIT ----- DO NOT EDIT -----*/
 
 using System;
-using Jalladex.Flex.Abstractions.CS.Defined;
-using Jalladex.Flex.Abstractions.CS.Portal;
 
 
 namespace Jalladex.Flex.Portal.Client.Net45

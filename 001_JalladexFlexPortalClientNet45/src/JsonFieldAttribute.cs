@@ -1,0 +1,20 @@
+namespace Jalladex.Flex.Portal.Json
+{
+    /// <summary>
+    /// Names the JSON field that a DTO property is read from and written to. The name is the wire
+    /// name and is matched exactly, letter case included.
+    /// </summary>
+    [System.AttributeUsage(System.AttributeTargets.Property, AllowMultiple = false)]
+    public sealed class JsonFieldAttribute : System.Attribute
+    {
+        private readonly System.String _name;
+        public JsonFieldAttribute(System.String name)
+        {
+            _name = name;
+        }
+        public System.String Name
+        {
+            get { return _name; }
+        }
+    }
+}
