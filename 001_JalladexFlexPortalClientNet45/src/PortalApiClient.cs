@@ -312,6 +312,13 @@ namespace Jalladex.Flex.Portal.Client.Net45
             {
                 return path;
             }
+            // An array adds one pair for each element, so a null element is left out and an empty
+            // array adds nothing.
+            if (value is System.Array)
+            {
+                foreach (System.Object item in (System.Array)value) { path = AddQuery(path, name, item); }
+                return path;
+            }
             // Booleans are written as lowercase "true" and "false", because Convert.ToString gives
             // "True" and "False". Other values use invariant culture, so 1.5 is sent as "1.5" and
             // never as "1,5".
