@@ -34,10 +34,6 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 if (_token == null || System.DateTime.UtcNow >= _expiresAtUtc)
                 {
                     PortalCredentials credentials = _credentials();
-                    if (credentials == null)
-                    {
-                        throw new System.InvalidOperationException("The credentials provider returned no credentials.");
-                    }
                     System.DateTime start = System.DateTime.UtcNow;
                     using (var client = new PortalApiClient(_endpoint))
                     {
