@@ -141,7 +141,7 @@ namespace Jalladex.Flex.Portal.Stubs
             {
                 var record = manager.DeepClone().AsObject();
                 record.Remove("password");
-                return Write(response, 200, "application/json", System.Text.Encoding.UTF8.GetBytes(record.ToJsonString()));
+                return WriteJson(response, 200, record);
             }
             string getKey = "GET " + path;
             if (request.Method == "PUT")
@@ -163,7 +163,7 @@ namespace Jalladex.Flex.Portal.Stubs
                     json[field.Key] = field.Value?.DeepClone();
                 }
                 stored["json"] = json.DeepClone();
-                return Write(response, route?["status"]?.GetValue<int>() ?? 200, "application/json", System.Text.Encoding.UTF8.GetBytes(json.ToJsonString()));
+                return WriteJson(response, route?["status"]?.GetValue<int>() ?? 200, json);
             }
             if (request.Method == "DELETE" && (route != null || _routes.ContainsKey(getKey)))
             {
@@ -177,7 +177,7 @@ namespace Jalladex.Flex.Portal.Stubs
             int status = route["status"]?.GetValue<int>() ?? (request.Method == "DELETE" ? 204 : 200);
             if (route["json"] != null)
             {
-                return Write(response, status, "application/json", System.Text.Encoding.UTF8.GetBytes(route["json"].ToJsonString()));
+                return WriteJson(response, status, route["json"]);
             }
             byte[] content = route["base64"] != null ? System.Convert.FromBase64String((string)route["base64"])
                 : route["text"] != null ? System.Text.Encoding.UTF8.GetBytes((string)route["text"]) : null;
@@ -215,7 +215,7 @@ namespace Jalladex.Flex.Portal.Stubs
                 _tokens[token] = (manager, System.DateTime.UtcNow.AddSeconds(_tokenSeconds));
             }
             var session = new System.Text.Json.Nodes.JsonObject { ["accessToken"] = token, ["tokenType"] = "Bearer", ["expiresIn"] = _tokenSeconds };
-            return Write(response, 200, "application/json", System.Text.Encoding.UTF8.GetBytes(session.ToJsonString()));
+            return WriteJson(response, 200, session);
         }
 
         private static System.Text.Json.Nodes.JsonObject ParseObject(string text)
@@ -233,7 +233,12 @@ namespace Jalladex.Flex.Portal.Stubs
         private static int Problem(System.Net.HttpListenerResponse response, int status, string title)
         {
             var problem = new System.Text.Json.Nodes.JsonObject { ["type"] = "about:blank", ["title"] = title, ["status"] = status };
-            return Write(response, status, "application/problem+json", System.Text.Encoding.UTF8.GetBytes(problem.ToJsonString()));
+            return WriteJson(response, status, problem, "application/problem+json");
+        }
+
+        private static int WriteJson(System.Net.HttpListenerResponse response, int status, System.Text.Json.Nodes.JsonNode json, string contentType = "application/json")
+        {
+            return Write(response, status, contentType, System.Text.Encoding.UTF8.GetBytes(json.ToJsonString()));
         }
 
         private static int Write(System.Net.HttpListenerResponse response, int status, string contentType, byte[] content)
