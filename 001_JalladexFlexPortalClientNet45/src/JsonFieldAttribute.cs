@@ -1,8 +1,8 @@
 namespace Jalladex.Flex.Portal.Json
 {
     /// <summary>
-    /// Names the JSON field that a DTO property is read from and written to. The name is the wire
-    /// name and is matched exactly, letter case included.
+    /// Names the JSON field that a DTO property is read from and written to. The name is written
+    /// as given; reading takes an exact match first, then one in another letter case.
     /// </summary>
     [System.AttributeUsage(System.AttributeTargets.Property, AllowMultiple = false)]
     public sealed class JsonFieldAttribute : System.Attribute
