@@ -157,12 +157,15 @@ namespace Jalladex.Flex.Portal.Stubs
                     stored = new System.Text.Json.Nodes.JsonObject();
                     _routes[getKey] = stored;
                 }
-                var json = stored["json"] as System.Text.Json.Nodes.JsonObject ?? new System.Text.Json.Nodes.JsonObject();
+                if (stored["json"] is not System.Text.Json.Nodes.JsonObject json)
+                {
+                    json = new System.Text.Json.Nodes.JsonObject();
+                    stored["json"] = json;
+                }
                 foreach (var field in fields.ToArray())
                 {
                     json[field.Key] = field.Value?.DeepClone();
                 }
-                stored["json"] = json.DeepClone();
                 return WriteJson(response, route?["status"]?.GetValue<int>() ?? 200, json);
             }
             if (request.Method == "DELETE" && (route != null || _routes.ContainsKey(getKey)))
