@@ -453,8 +453,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             var response = Send(method, path, body, headers);
             // A 206 is accepted in place of 200 only when the caller sent a Range header. A
             // partial body is then the expected answer. Without Range, a 206 is treated as an
-            // error status like any other. __headers is never null here, because every caller
-            // creates its own.
+            // error status like any other. The headers dictionary is never null here, because every
+            // caller creates its own.
             if (response.Status == expectedStatus || (expectedStatus == 200 && response.Status == 206 && headers.ContainsKey("Range")))
             {
                 // On success the open response is handed to the PortalDownload and is not disposed
@@ -504,8 +504,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{bankKid}", PathValue(bankKid));
             // A fresh dictionary is built for each call because Send adds Authorization into it.
             // Sharing one across calls would make the second Add throw on the duplicate key.
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (AccountIconResponse)SendJson("GET", path, null, __headers, 200, typeof(AccountIconResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (AccountIconResponse)SendJson("GET", path, null, headers, 200, typeof(AccountIconResponse));
         }
         public AccountResponse GetBankAccount(System.String bankKid)
         {
@@ -515,7 +515,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/account";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // Without options no query string is added. Each unset option is skipped by AddQuery,
             // because its value is null.
             if (options != null)
@@ -537,7 +537,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "Offset", options.Offset);
                 path = AddQuery(path, "Limit", options.Limit);
             }
-            return (AccountResponse)SendJson("GET", path, null, __headers, 200, typeof(AccountResponse));
+            return (AccountResponse)SendJson("GET", path, null, headers, 200, typeof(AccountResponse));
         }
         public AccountRevisionResponse GetBankAccountRevision(System.String bankKid)
         {
@@ -547,7 +547,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/account/revision";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "From", options.From);
@@ -566,57 +566,57 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "Offset", options.Offset);
                 path = AddQuery(path, "Limit", options.Limit);
             }
-            return (AccountRevisionResponse)SendJson("GET", path, null, __headers, 200, typeof(AccountRevisionResponse));
+            return (AccountRevisionResponse)SendJson("GET", path, null, headers, 200, typeof(AccountRevisionResponse));
         }
         public AccountEntryResponse ReverseBankAccountEntry(System.String bankKid, System.String transactionKid)
         {
             System.String path = "api/v1/banks/{bankKid}/account/{transactionKid}/reversal";
             path = path.Replace("{bankKid}", PathValue(bankKid));
             path = path.Replace("{transactionKid}", PathValue(transactionKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // The reversal is a POST with no body. Send adds no content when body is null.
-            return (AccountEntryResponse)SendJson("POST", path, null, __headers, 200, typeof(AccountEntryResponse));
+            return (AccountEntryResponse)SendJson("POST", path, null, headers, 200, typeof(AccountEntryResponse));
         }
         public ObjectAddressResponse GetObjectAddress(System.String kid)
         {
             System.String path = "api/v1/addresses/{kid}";
             path = path.Replace("{kid}", PathValue(kid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ObjectAddressResponse)SendJson("GET", path, null, __headers, 200, typeof(ObjectAddressResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ObjectAddressResponse)SendJson("GET", path, null, headers, 200, typeof(ObjectAddressResponse));
         }
         public ObjectAddressResponse UpdateObjectAddress(System.String kid, UpdateObjectAddressRequest body)
         {
             System.String path = "api/v1/addresses/{kid}";
             path = path.Replace("{kid}", PathValue(kid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ObjectAddressResponse)SendJson("PUT", path, body, __headers, 200, typeof(ObjectAddressResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ObjectAddressResponse)SendJson("PUT", path, body, headers, 200, typeof(ObjectAddressResponse));
         }
         public ObjectAddressResponse LookupObjectCoordinates(System.String kid, ObjectAddressRevisionRequest body)
         {
             System.String path = "api/v1/addresses/{kid}/lookup";
             path = path.Replace("{kid}", PathValue(kid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ObjectAddressResponse)SendJson("POST", path, body, __headers, 200, typeof(ObjectAddressResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ObjectAddressResponse)SendJson("POST", path, body, headers, 200, typeof(ObjectAddressResponse));
         }
         public ObjectAddressResponse SetObjectCoordinates(System.String kid, SetObjectCoordinatesRequest body)
         {
             System.String path = "api/v1/addresses/{kid}/coordinates";
             path = path.Replace("{kid}", PathValue(kid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ObjectAddressResponse)SendJson("PUT", path, body, __headers, 200, typeof(ObjectAddressResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ObjectAddressResponse)SendJson("PUT", path, body, headers, 200, typeof(ObjectAddressResponse));
         }
         public ObjectAddressResponse SetObjectCoordinateProvenance(System.String kid, SetObjectCoordinateProvenanceRequest body)
         {
             System.String path = "api/v1/addresses/{kid}/provenance";
             path = path.Replace("{kid}", PathValue(kid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ObjectAddressResponse)SendJson("PUT", path, body, __headers, 200, typeof(ObjectAddressResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ObjectAddressResponse)SendJson("PUT", path, body, headers, 200, typeof(ObjectAddressResponse));
         }
         public AssistantResponse AskPortalAssistant(AssistantRequest body)
         {
             System.String path = "api/v1/assistant/query";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (AssistantResponse)SendJson("POST", path, body, __headers, 200, typeof(AssistantResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (AssistantResponse)SendJson("POST", path, body, headers, 200, typeof(AssistantResponse));
         }
         public DirectoryExportCountResponse GetBankExportCount()
         {
@@ -625,7 +625,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public DirectoryExportCountResponse GetBankExportCount(GetBankExportCountOptions options)
         {
             System.String path = "api/v1/banks/export-count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "filter", options.Filter);
@@ -635,7 +635,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "fields", options.Fields);
                 path = AddQuery(path, "bankType", options.BankType);
             }
-            return (DirectoryExportCountResponse)SendJson("GET", path, null, __headers, 200, typeof(DirectoryExportCountResponse));
+            return (DirectoryExportCountResponse)SendJson("GET", path, null, headers, 200, typeof(DirectoryExportCountResponse));
         }
         public BankDirectoryResponse GetBanks()
         {
@@ -644,7 +644,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public BankDirectoryResponse GetBanks(GetBanksOptions options)
         {
             System.String path = "api/v1/banks";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
@@ -656,13 +656,13 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "fields", options.Fields);
                 path = AddQuery(path, "bankType", options.BankType);
             }
-            return (BankDirectoryResponse)SendJson("GET", path, null, __headers, 200, typeof(BankDirectoryResponse));
+            return (BankDirectoryResponse)SendJson("GET", path, null, headers, 200, typeof(BankDirectoryResponse));
         }
         public ActiveBankCountResponse GetActiveBankCount()
         {
             System.String path = "api/v1/banks/active-count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ActiveBankCountResponse)SendJson("GET", path, null, __headers, 200, typeof(ActiveBankCountResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ActiveBankCountResponse)SendJson("GET", path, null, headers, 200, typeof(ActiveBankCountResponse));
         }
         public BankDocumentPage GetBankDocuments(System.String bankKid)
         {
@@ -672,7 +672,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/documents";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "LocationKid", options.LocationKid);
@@ -688,7 +688,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "Offset", options.Offset);
                 path = AddQuery(path, "Limit", options.Limit);
             }
-            return (BankDocumentPage)SendJson("GET", path, null, __headers, 200, typeof(BankDocumentPage));
+            return (BankDocumentPage)SendJson("GET", path, null, headers, 200, typeof(BankDocumentPage));
         }
         public UnitDocumentCount GetBankDocumentsCount(System.String bankKid)
         {
@@ -698,7 +698,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/documents/count";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "LocationKid", options.LocationKid);
@@ -714,7 +714,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "Offset", options.Offset);
                 path = AddQuery(path, "Limit", options.Limit);
             }
-            return (UnitDocumentCount)SendJson("GET", path, null, __headers, 200, typeof(UnitDocumentCount));
+            return (UnitDocumentCount)SendJson("GET", path, null, headers, 200, typeof(UnitDocumentCount));
         }
         public BankDocumentPage GetLocationDocuments(System.String locationKid)
         {
@@ -724,7 +724,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/locations/{locationKid}/documents";
             path = path.Replace("{locationKid}", PathValue(locationKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "Date", options.Date);
@@ -738,7 +738,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "Offset", options.Offset);
                 path = AddQuery(path, "Limit", options.Limit);
             }
-            return (BankDocumentPage)SendJson("GET", path, null, __headers, 200, typeof(BankDocumentPage));
+            return (BankDocumentPage)SendJson("GET", path, null, headers, 200, typeof(BankDocumentPage));
         }
         public UnitDocumentCount GetLocationDocumentsCount(System.String locationKid)
         {
@@ -748,7 +748,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/locations/{locationKid}/documents/count";
             path = path.Replace("{locationKid}", PathValue(locationKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "Date", options.Date);
@@ -762,7 +762,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "Offset", options.Offset);
                 path = AddQuery(path, "Limit", options.Limit);
             }
-            return (UnitDocumentCount)SendJson("GET", path, null, __headers, 200, typeof(UnitDocumentCount));
+            return (UnitDocumentCount)SendJson("GET", path, null, headers, 200, typeof(UnitDocumentCount));
         }
         public BankIconsResponse GetBankIcons()
         {
@@ -771,21 +771,21 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public BankIconsResponse GetBankIcons(GetBankIconsOptions options)
         {
             System.String path = "api/v1/banks/icons";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "kid", options.Kid);
             }
-            return (BankIconsResponse)SendJson("GET", path, null, __headers, 200, typeof(BankIconsResponse));
+            return (BankIconsResponse)SendJson("GET", path, null, headers, 200, typeof(BankIconsResponse));
         }
         public BankLocationStatusResponse[] GetBankLocations(System.String bankKid)
         {
             System.String path = "api/v1/banks/{bankKid}/locations";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // An array result is deserialized directly. A JSON null, or a result that fails to
             // parse, throws InvalidDataException. An empty array is returned as it is.
-            return (BankLocationStatusResponse[])SendJson("GET", path, null, __headers, 200, typeof(BankLocationStatusResponse[]));
+            return (BankLocationStatusResponse[])SendJson("GET", path, null, headers, 200, typeof(BankLocationStatusResponse[]));
         }
         public SearchResults SearchBanks()
         {
@@ -794,12 +794,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public SearchResults SearchBanks(SearchBanksOptions options)
         {
             System.String path = "api/v1/search/banks";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "q", options.Q);
             }
-            return (SearchResults)SendJson("GET", path, null, __headers, 200, typeof(SearchResults));
+            return (SearchResults)SendJson("GET", path, null, headers, 200, typeof(SearchResults));
         }
         public SearchResults SearchBankActivation()
         {
@@ -808,19 +808,19 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public SearchResults SearchBankActivation(SearchBankActivationOptions options)
         {
             System.String path = "api/v1/search/bank-activation";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "q", options.Q);
             }
-            return (SearchResults)SendJson("GET", path, null, __headers, 200, typeof(SearchResults));
+            return (SearchResults)SendJson("GET", path, null, headers, 200, typeof(SearchResults));
         }
         public SearchResults GetSearchBank(System.String bankKid)
         {
             System.String path = "api/v1/search/banks/{bankKid}";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (SearchResults)SendJson("GET", path, null, __headers, 200, typeof(SearchResults));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (SearchResults)SendJson("GET", path, null, headers, 200, typeof(SearchResults));
         }
         public DirectoryExportCountResponse GetBankUserExportCount(System.String bankKid)
         {
@@ -830,7 +830,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/users/export-count";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "filter", options.Filter);
@@ -840,7 +840,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "deleted", options.Deleted);
                 path = AddQuery(path, "locationKids", options.LocationKids);
             }
-            return (DirectoryExportCountResponse)SendJson("GET", path, null, __headers, 200, typeof(DirectoryExportCountResponse));
+            return (DirectoryExportCountResponse)SendJson("GET", path, null, headers, 200, typeof(DirectoryExportCountResponse));
         }
         public BankUsersResponse GetBankUsers(System.String bankKid)
         {
@@ -850,7 +850,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/users";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
@@ -863,15 +863,15 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "deleted", options.Deleted);
                 path = AddQuery(path, "locationKids", options.LocationKids);
             }
-            return (BankUsersResponse)SendJson("GET", path, null, __headers, 200, typeof(BankUsersResponse));
+            return (BankUsersResponse)SendJson("GET", path, null, headers, 200, typeof(BankUsersResponse));
         }
         public UserWorkspaceResponse CreateBankUser(System.String bankKid, UserCommandRequest body)
         {
             System.String path = "api/v1/banks/{bankKid}/users";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // Creation succeeds only with 201. A 200 from the server is treated as an error.
-            return (UserWorkspaceResponse)SendJson("POST", path, body, __headers, 201, typeof(UserWorkspaceResponse));
+            return (UserWorkspaceResponse)SendJson("POST", path, body, headers, 201, typeof(UserWorkspaceResponse));
         }
         public BookingsResponse GetBankBookings(System.String bankKid)
         {
@@ -881,7 +881,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/bookings";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "from", options.From);
@@ -895,15 +895,15 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "limit", options.Limit);
                 path = AddQuery(path, "locationKids", options.LocationKids);
             }
-            return (BookingsResponse)SendJson("GET", path, null, __headers, 200, typeof(BookingsResponse));
+            return (BookingsResponse)SendJson("GET", path, null, headers, 200, typeof(BookingsResponse));
         }
         public BookingResponse ExecuteBankBookingCommand(System.String bankKid, System.String bookingKid, BookingCommand body)
         {
             System.String path = "api/v1/banks/{bankKid}/bookings/{bookingKid}/commands";
             path = path.Replace("{bankKid}", PathValue(bankKid));
             path = path.Replace("{bookingKid}", PathValue(bookingKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (BookingResponse)SendJson("POST", path, body, __headers, 200, typeof(BookingResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (BookingResponse)SendJson("POST", path, body, headers, 200, typeof(BookingResponse));
         }
         public CameraResourceResponse GetCameraNearestLocation()
         {
@@ -912,7 +912,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public CameraResourceResponse GetCameraNearestLocation(GetCameraNearestLocationOptions options)
         {
             System.String path = "api/v1/camera/nearest-location";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 // Coordinates are sent only when set. Whatever numeric type they hold is formatted
@@ -921,7 +921,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "longitude", options.Longitude);
                 path = AddQuery(path, "accuracyMeters", options.AccuracyMeters);
             }
-            return (CameraResourceResponse)SendJson("GET", path, null, __headers, 200, typeof(CameraResourceResponse));
+            return (CameraResourceResponse)SendJson("GET", path, null, headers, 200, typeof(CameraResourceResponse));
         }
         public CameraResourceResponse GetCameraResource()
         {
@@ -930,12 +930,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public CameraResourceResponse GetCameraResource(GetCameraResourceOptions options)
         {
             System.String path = "api/v1/camera/resource";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "resourceKid", options.ResourceKid);
             }
-            return (CameraResourceResponse)SendJson("GET", path, null, __headers, 200, typeof(CameraResourceResponse));
+            return (CameraResourceResponse)SendJson("GET", path, null, headers, 200, typeof(CameraResourceResponse));
         }
         public CameraAvailabilityResponse GetCameraAvailability()
         {
@@ -944,18 +944,18 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public CameraAvailabilityResponse GetCameraAvailability(GetCameraAvailabilityOptions options)
         {
             System.String path = "api/v1/camera/availability";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "resourceKid", options.ResourceKid);
             }
-            return (CameraAvailabilityResponse)SendJson("GET", path, null, __headers, 200, typeof(CameraAvailabilityResponse));
+            return (CameraAvailabilityResponse)SendJson("GET", path, null, headers, 200, typeof(CameraAvailabilityResponse));
         }
         public CameraPrepareResponse PrepareCameraCapture(CameraPrepareRequest body)
         {
             System.String path = "api/v1/camera/prepare";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (CameraPrepareResponse)SendJson("POST", path, body, __headers, 200, typeof(CameraPrepareResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (CameraPrepareResponse)SendJson("POST", path, body, headers, 200, typeof(CameraPrepareResponse));
         }
         public CameraSaveResponse SaveCameraCapture(PortalMultipart body)
         {
@@ -968,7 +968,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public CameraSaveResponse SaveCameraCapture(PortalMultipart body, SaveCameraCaptureOptions options)
         {
             System.String path = "api/v1/camera";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "background", options.Background);
@@ -976,7 +976,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
             // The status that counts as success depends on the call. With Background set to true
             // the server is expected to answer 202, otherwise 200. Comparing with "== true" treats
             // an unset Background like false.
-            return (CameraSaveResponse)SendJson("POST", path, body, __headers, options != null && options.Background == true ? 202 : 200, typeof(CameraSaveResponse));
+            return (CameraSaveResponse)SendJson("POST", path, body, headers, options != null && options.Background == true ? 202 : 200, typeof(CameraSaveResponse));
         }
         public CameraCapturePage GetCameraCaptures()
         {
@@ -985,19 +985,19 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public CameraCapturePage GetCameraCaptures(GetCameraCapturesOptions options)
         {
             System.String path = "api/v1/camera";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "resourceKid", options.ResourceKid);
                 path = AddQuery(path, "cursor", options.Cursor);
             }
-            return (CameraCapturePage)SendJson("GET", path, null, __headers, 200, typeof(CameraCapturePage));
+            return (CameraCapturePage)SendJson("GET", path, null, headers, 200, typeof(CameraCapturePage));
         }
         public CameraConfirmationResponse ConfirmCameraCapture(CameraConfirmationRequest body)
         {
             System.String path = "api/v1/camera/confirmation";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (CameraConfirmationResponse)SendJson("POST", path, body, __headers, 200, typeof(CameraConfirmationResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (CameraConfirmationResponse)SendJson("POST", path, body, headers, 200, typeof(CameraConfirmationResponse));
         }
         public PortalDownload GetCameraCaptureContent(System.String id)
         {
@@ -1011,24 +1011,24 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/camera/{id}/content";
             path = path.Replace("{id}", PathValue(id));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "part", options.Part);
                 // A Range header makes SendDownload accept a 206 partial response as success. The
                 // header value is passed through without checking its syntax.
-                if (options.Range != null) { __headers.Add("Range", options.Range); }
+                if (options.Range != null) { headers.Add("Range", options.Range); }
             }
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetRecentCameraPhotoMetadata(System.String id)
         {
             System.String path = "api/v1/camera/recent/{id}/metadata";
             path = path.Replace("{id}", PathValue(id));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // The metadata is returned as a raw download, not parsed JSON, so the JSON size limit
             // does not apply to it.
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public ChecklistPage GetChecklist()
         {
@@ -1037,7 +1037,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public ChecklistPage GetChecklist(GetChecklistOptions options)
         {
             System.String path = "api/v1/settlement-checklist";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "scopeKid", options.ScopeKid);
@@ -1045,20 +1045,20 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "pageSize", options.PageSize);
                 path = AddQuery(path, "cursor", options.Cursor);
             }
-            return (ChecklistPage)SendJson("GET", path, null, __headers, 200, typeof(ChecklistPage));
+            return (ChecklistPage)SendJson("GET", path, null, headers, 200, typeof(ChecklistPage));
         }
         public ChecklistItem GetChecklistPeriod(System.String periodKid)
         {
             System.String path = "api/v1/settlement-checklist/{periodKid}";
             path = path.Replace("{periodKid}", PathValue(periodKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ChecklistItem)SendJson("GET", path, null, __headers, 200, typeof(ChecklistItem));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ChecklistItem)SendJson("GET", path, null, headers, 200, typeof(ChecklistItem));
         }
         public DatabaseLoadHistoryResponse GetMyWallboardDatabaseLoadHistory()
         {
             System.String path = "api/v1/session/me/wallboards/database-load-history";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (DatabaseLoadHistoryResponse)SendJson("GET", path, null, __headers, 200, typeof(DatabaseLoadHistoryResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (DatabaseLoadHistoryResponse)SendJson("GET", path, null, headers, 200, typeof(DatabaseLoadHistoryResponse));
         }
         public DatabaseLoadHistoryResponse GetWallboardDisplayDatabaseLoadHistory(System.String displayId)
         {
@@ -1068,12 +1068,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/session/me/wallboards/display/{displayId}/database-load-history";
             path = path.Replace("{displayId}", PathValue(displayId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "portrait", options.Portrait);
             }
-            return (DatabaseLoadHistoryResponse)SendJson("GET", path, null, __headers, 200, typeof(DatabaseLoadHistoryResponse));
+            return (DatabaseLoadHistoryResponse)SendJson("GET", path, null, headers, 200, typeof(DatabaseLoadHistoryResponse));
         }
         public PortalDownload ExportBankAccount(System.String bankKid)
         {
@@ -1083,7 +1083,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/account/export";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "From", options.From);
@@ -1105,7 +1105,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 // format. The response is streamed, not parsed.
                 path = AddQuery(path, "format", options.Format);
             }
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload ExportBankUsers(System.String bankKid)
         {
@@ -1115,7 +1115,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/users/export";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "filter", options.Filter);
@@ -1125,7 +1125,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "direction", options.Direction);
                 path = AddQuery(path, "locationKids", options.LocationKids);
             }
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload DownloadBankSettlement(System.String bankKid, System.Int32 period)
         {
@@ -1138,14 +1138,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
             // The Int32 period is formatted with invariant culture. For example, 202401 becomes
             // "202401". Negative numbers keep their "-" sign, which is not escaped.
             path = path.Replace("{period}", PathValue(period));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 // The format query is added only when the option is set. Otherwise the server
                 // default applies.
                 path = AddQuery(path, "format", options.Format);
             }
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload DownloadUnitDocumentCsv(System.String cycleKid)
         {
@@ -1155,14 +1155,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/documents/{cycleKid}/table.csv";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "States", options.States);
                 path = AddQuery(path, "Settings", options.Settings);
                 path = AddQuery(path, "HistoricalMeasurements", options.HistoricalMeasurements);
             }
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload DownloadUnitDocumentXls(System.String cycleKid)
         {
@@ -1172,14 +1172,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/documents/{cycleKid}/table.xls";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "States", options.States);
                 path = AddQuery(path, "Settings", options.Settings);
                 path = AddQuery(path, "HistoricalMeasurements", options.HistoricalMeasurements);
             }
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public UnitErrorPage GetBankErrors(System.String bankKid)
         {
@@ -1189,7 +1189,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/errors";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "days", options.Days);
@@ -1198,21 +1198,21 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "pageSize", options.PageSize);
                 path = AddQuery(path, "cursor", options.Cursor);
             }
-            return (UnitErrorPage)SendJson("GET", path, null, __headers, 200, typeof(UnitErrorPage));
+            return (UnitErrorPage)SendJson("GET", path, null, headers, 200, typeof(UnitErrorPage));
         }
         public UnitErrorItem GetError(System.String errorKid)
         {
             System.String path = "api/v1/errors/{errorKid}";
             path = path.Replace("{errorKid}", PathValue(errorKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (UnitErrorItem)SendJson("GET", path, null, __headers, 200, typeof(UnitErrorItem));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (UnitErrorItem)SendJson("GET", path, null, headers, 200, typeof(UnitErrorItem));
         }
         public UnitErrorItem AcknowledgeError(System.String errorKid, AcknowledgeErrorRequest body)
         {
             System.String path = "api/v1/errors/{errorKid}/acknowledge";
             path = path.Replace("{errorKid}", PathValue(errorKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (UnitErrorItem)SendJson("POST", path, body, __headers, 200, typeof(UnitErrorItem));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (UnitErrorItem)SendJson("POST", path, body, headers, 200, typeof(UnitErrorItem));
         }
         public HostingLogsResponse GetHostingLogs()
         {
@@ -1221,13 +1221,13 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public HostingLogsResponse GetHostingLogs(GetHostingLogsOptions options)
         {
             System.String path = "api/v1/hosting/logs";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "environment", options.Environment);
                 path = AddQuery(path, "application", options.Application);
             }
-            return (HostingLogsResponse)SendJson("GET", path, null, __headers, 200, typeof(HostingLogsResponse));
+            return (HostingLogsResponse)SendJson("GET", path, null, headers, 200, typeof(HostingLogsResponse));
         }
         public HostingMetricsResponse GetHostingMetrics()
         {
@@ -1236,21 +1236,21 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public HostingMetricsResponse GetHostingMetrics(GetHostingMetricsOptions options)
         {
             System.String path = "api/v1/hosting/metrics";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "environment", options.Environment);
                 path = AddQuery(path, "application", options.Application);
                 path = AddQuery(path, "hours", options.Hours);
             }
-            return (HostingMetricsResponse)SendJson("GET", path, null, __headers, 200, typeof(HostingMetricsResponse));
+            return (HostingMetricsResponse)SendJson("GET", path, null, headers, 200, typeof(HostingMetricsResponse));
         }
         public InstallerIconResponse SetInstallerIcon(System.String installerKid, InstallerIconRequest body)
         {
             System.String path = "api/v1/installers/{installerKid}/icon";
             path = path.Replace("{installerKid}", PathValue(installerKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (InstallerIconResponse)SendJson("POST", path, body, __headers, 200, typeof(InstallerIconResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (InstallerIconResponse)SendJson("POST", path, body, headers, 200, typeof(InstallerIconResponse));
         }
         public DirectoryExportCountResponse GetInstallerExportCount()
         {
@@ -1259,7 +1259,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public DirectoryExportCountResponse GetInstallerExportCount(GetInstallerExportCountOptions options)
         {
             System.String path = "api/v1/installers/export-count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "filter", options.Filter);
@@ -1267,7 +1267,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "direction", options.Direction);
                 path = AddQuery(path, "includeActivationCode", options.IncludeActivationCode);
             }
-            return (DirectoryExportCountResponse)SendJson("GET", path, null, __headers, 200, typeof(DirectoryExportCountResponse));
+            return (DirectoryExportCountResponse)SendJson("GET", path, null, headers, 200, typeof(DirectoryExportCountResponse));
         }
         public InstallerDirectoryResponse GetInstallers()
         {
@@ -1276,7 +1276,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public InstallerDirectoryResponse GetInstallers(GetInstallersOptions options)
         {
             System.String path = "api/v1/installers";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
@@ -1286,20 +1286,20 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "direction", options.Direction);
                 path = AddQuery(path, "includeActivationCode", options.IncludeActivationCode);
             }
-            return (InstallerDirectoryResponse)SendJson("GET", path, null, __headers, 200, typeof(InstallerDirectoryResponse));
+            return (InstallerDirectoryResponse)SendJson("GET", path, null, headers, 200, typeof(InstallerDirectoryResponse));
         }
         public InstallerDetailsResponse GetInstaller(System.String installerKid)
         {
             System.String path = "api/v1/installers/{installerKid}";
             path = path.Replace("{installerKid}", PathValue(installerKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (InstallerDetailsResponse)SendJson("GET", path, null, __headers, 200, typeof(InstallerDetailsResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (InstallerDetailsResponse)SendJson("GET", path, null, headers, 200, typeof(InstallerDetailsResponse));
         }
         public LiveLogsResponse GetLiveLogs()
         {
             System.String path = "api/v1/diagnostics/live-logs";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (LiveLogsResponse)SendJson("GET", path, null, __headers, 200, typeof(LiveLogsResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (LiveLogsResponse)SendJson("GET", path, null, headers, 200, typeof(LiveLogsResponse));
         }
         public ActiveLocationCountResponse GetActiveLocationCount()
         {
@@ -1308,12 +1308,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public ActiveLocationCountResponse GetActiveLocationCount(GetActiveLocationCountOptions options)
         {
             System.String path = "api/v1/locations/active-count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "bankKid", options.BankKid);
             }
-            return (ActiveLocationCountResponse)SendJson("GET", path, null, __headers, 200, typeof(ActiveLocationCountResponse));
+            return (ActiveLocationCountResponse)SendJson("GET", path, null, headers, 200, typeof(ActiveLocationCountResponse));
         }
         public LocationDirectoryResponse GetLocations()
         {
@@ -1322,7 +1322,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public LocationDirectoryResponse GetLocations(GetLocationsOptions options)
         {
             System.String path = "api/v1/locations";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
@@ -1335,7 +1335,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "includeCoordinates", options.IncludeCoordinates);
                 path = AddQuery(path, "bankKid", options.BankKid);
             }
-            return (LocationDirectoryResponse)SendJson("GET", path, null, __headers, 200, typeof(LocationDirectoryResponse));
+            return (LocationDirectoryResponse)SendJson("GET", path, null, headers, 200, typeof(LocationDirectoryResponse));
         }
         public LocationCountResponse GetLocationCount()
         {
@@ -1344,7 +1344,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public LocationCountResponse GetLocationCount(GetLocationCountOptions options)
         {
             System.String path = "api/v1/locations/count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "filter", options.Filter);
@@ -1354,7 +1354,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "fields", options.Fields);
                 path = AddQuery(path, "bankKid", options.BankKid);
             }
-            return (LocationCountResponse)SendJson("GET", path, null, __headers, 200, typeof(LocationCountResponse));
+            return (LocationCountResponse)SendJson("GET", path, null, headers, 200, typeof(LocationCountResponse));
         }
         public SearchResults SearchLocations()
         {
@@ -1363,12 +1363,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public SearchResults SearchLocations(SearchLocationsOptions options)
         {
             System.String path = "api/v1/search/locations";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "q", options.Q);
             }
-            return (SearchResults)SendJson("GET", path, null, __headers, 200, typeof(SearchResults));
+            return (SearchResults)SendJson("GET", path, null, headers, 200, typeof(SearchResults));
         }
         public SearchResults SearchLocationActivation()
         {
@@ -1377,12 +1377,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public SearchResults SearchLocationActivation(SearchLocationActivationOptions options)
         {
             System.String path = "api/v1/search/location-activation";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "q", options.Q);
             }
-            return (SearchResults)SendJson("GET", path, null, __headers, 200, typeof(SearchResults));
+            return (SearchResults)SendJson("GET", path, null, headers, 200, typeof(SearchResults));
         }
         public LocationBookingCalendarsResponse GetLocationBookingCalendars(System.String locationKid)
         {
@@ -1392,16 +1392,16 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/locations/{locationKid}/booking-calendars";
             path = path.Replace("{locationKid}", PathValue(locationKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 // Accept-Language is added only when set, and is passed through with no
                 // validation.
-                if (options.AcceptLanguage != null) { __headers.Add("Accept-Language", options.AcceptLanguage); }
+                if (options.AcceptLanguage != null) { headers.Add("Accept-Language", options.AcceptLanguage); }
                 path = AddQuery(path, "from", options.From);
                 path = AddQuery(path, "days", options.Days);
             }
-            return (LocationBookingCalendarsResponse)SendJson("GET", path, null, __headers, 200, typeof(LocationBookingCalendarsResponse));
+            return (LocationBookingCalendarsResponse)SendJson("GET", path, null, headers, 200, typeof(LocationBookingCalendarsResponse));
         }
         public LocationBookingRulesResponse GetLocationBookingRules(System.String locationKid)
         {
@@ -1411,13 +1411,13 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/locations/{locationKid}/booking-rules";
             path = path.Replace("{locationKid}", PathValue(locationKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 // Accept-Language is added only when the option is set.
-                if (options.AcceptLanguage != null) { __headers.Add("Accept-Language", options.AcceptLanguage); }
+                if (options.AcceptLanguage != null) { headers.Add("Accept-Language", options.AcceptLanguage); }
             }
-            return (LocationBookingRulesResponse)SendJson("GET", path, null, __headers, 200, typeof(LocationBookingRulesResponse));
+            return (LocationBookingRulesResponse)SendJson("GET", path, null, headers, 200, typeof(LocationBookingRulesResponse));
         }
         public UnitDetailsResponse GetControllerOverview(System.String controllerKid)
         {
@@ -1427,12 +1427,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/controllers/{controllerKid}";
             path = path.Replace("{controllerKid}", PathValue(controllerKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
-                if (options.AcceptLanguage != null) { __headers.Add("Accept-Language", options.AcceptLanguage); }
+                if (options.AcceptLanguage != null) { headers.Add("Accept-Language", options.AcceptLanguage); }
             }
-            return (UnitDetailsResponse)SendJson("GET", path, null, __headers, 200, typeof(UnitDetailsResponse));
+            return (UnitDetailsResponse)SendJson("GET", path, null, headers, 200, typeof(UnitDetailsResponse));
         }
         public UnitGroupResponse GetControllerGroup(System.String controllerKid, System.String kind, System.String group)
         {
@@ -1447,12 +1447,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{controllerKid}", PathValue(controllerKid));
             path = path.Replace("{kind}", PathValue(kind));
             path = path.Replace("{group}", PathValue(group));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
-                if (options.AcceptLanguage != null) { __headers.Add("Accept-Language", options.AcceptLanguage); }
+                if (options.AcceptLanguage != null) { headers.Add("Accept-Language", options.AcceptLanguage); }
             }
-            return (UnitGroupResponse)SendJson("GET", path, null, __headers, 200, typeof(UnitGroupResponse));
+            return (UnitGroupResponse)SendJson("GET", path, null, headers, 200, typeof(UnitGroupResponse));
         }
         public LocationUnitsResponse GetLocationUnits(System.String locationKid)
         {
@@ -1462,12 +1462,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/locations/{locationKid}/units";
             path = path.Replace("{locationKid}", PathValue(locationKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
-                if (options.AcceptLanguage != null) { __headers.Add("Accept-Language", options.AcceptLanguage); }
+                if (options.AcceptLanguage != null) { headers.Add("Accept-Language", options.AcceptLanguage); }
             }
-            return (LocationUnitsResponse)SendJson("GET", path, null, __headers, 200, typeof(LocationUnitsResponse));
+            return (LocationUnitsResponse)SendJson("GET", path, null, headers, 200, typeof(LocationUnitsResponse));
         }
         public UnitDetailsResponse GetUnitOverview(System.String unitKid)
         {
@@ -1477,12 +1477,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/units/{unitKid}";
             path = path.Replace("{unitKid}", PathValue(unitKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
-                if (options.AcceptLanguage != null) { __headers.Add("Accept-Language", options.AcceptLanguage); }
+                if (options.AcceptLanguage != null) { headers.Add("Accept-Language", options.AcceptLanguage); }
             }
-            return (UnitDetailsResponse)SendJson("GET", path, null, __headers, 200, typeof(UnitDetailsResponse));
+            return (UnitDetailsResponse)SendJson("GET", path, null, headers, 200, typeof(UnitDetailsResponse));
         }
         public UnitGroupResponse GetUnitGroup(System.String unitKid, System.String kind, System.String group)
         {
@@ -1494,12 +1494,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{unitKid}", PathValue(unitKid));
             path = path.Replace("{kind}", PathValue(kind));
             path = path.Replace("{group}", PathValue(group));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
-                if (options.AcceptLanguage != null) { __headers.Add("Accept-Language", options.AcceptLanguage); }
+                if (options.AcceptLanguage != null) { headers.Add("Accept-Language", options.AcceptLanguage); }
             }
-            return (UnitGroupResponse)SendJson("GET", path, null, __headers, 200, typeof(UnitGroupResponse));
+            return (UnitGroupResponse)SendJson("GET", path, null, headers, 200, typeof(UnitGroupResponse));
         }
         public UnitSettingHistoryResponse GetUnitSettingHistory(System.String unitKid, System.String group, System.String setting)
         {
@@ -1511,7 +1511,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{unitKid}", PathValue(unitKid));
             path = path.Replace("{group}", PathValue(group));
             path = path.Replace("{setting}", PathValue(setting));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 // The parameter name is used exactly as the server expects it. The value is
@@ -1519,7 +1519,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "beforeMs2000", options.BeforeMs2000);
                 path = AddQuery(path, "limit", options.Limit);
             }
-            return (UnitSettingHistoryResponse)SendJson("GET", path, null, __headers, 200, typeof(UnitSettingHistoryResponse));
+            return (UnitSettingHistoryResponse)SendJson("GET", path, null, headers, 200, typeof(UnitSettingHistoryResponse));
         }
         public UnitIconsResponse GetUnitIcons()
         {
@@ -1528,12 +1528,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public UnitIconsResponse GetUnitIcons(GetUnitIconsOptions options)
         {
             System.String path = "api/v1/units/icons";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "kid", options.Kid);
             }
-            return (UnitIconsResponse)SendJson("GET", path, null, __headers, 200, typeof(UnitIconsResponse));
+            return (UnitIconsResponse)SendJson("GET", path, null, headers, 200, typeof(UnitIconsResponse));
         }
         public LocationIconsResponse GetLocationIcons()
         {
@@ -1542,12 +1542,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public LocationIconsResponse GetLocationIcons(GetLocationIconsOptions options)
         {
             System.String path = "api/v1/locations/icons";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "kid", options.Kid);
             }
-            return (LocationIconsResponse)SendJson("GET", path, null, __headers, 200, typeof(LocationIconsResponse));
+            return (LocationIconsResponse)SendJson("GET", path, null, headers, 200, typeof(LocationIconsResponse));
         }
         public LocationOpeningHoursResponse GetLocationOpeningHours(System.String locationKid)
         {
@@ -1557,12 +1557,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/locations/{locationKid}/opening-hours";
             path = path.Replace("{locationKid}", PathValue(locationKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
-                if (options.AcceptLanguage != null) { __headers.Add("Accept-Language", options.AcceptLanguage); }
+                if (options.AcceptLanguage != null) { headers.Add("Accept-Language", options.AcceptLanguage); }
             }
-            return (LocationOpeningHoursResponse)SendJson("GET", path, null, __headers, 200, typeof(LocationOpeningHoursResponse));
+            return (LocationOpeningHoursResponse)SendJson("GET", path, null, headers, 200, typeof(LocationOpeningHoursResponse));
         }
         public LocationReservationHistoryResponse GetLocationReservationHistory(System.String locationKid)
         {
@@ -1572,14 +1572,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/locations/{locationKid}/reservation-history";
             path = path.Replace("{locationKid}", PathValue(locationKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "from", options.From);
                 path = AddQuery(path, "days", options.Days);
-                if (options.AcceptLanguage != null) { __headers.Add("Accept-Language", options.AcceptLanguage); }
+                if (options.AcceptLanguage != null) { headers.Add("Accept-Language", options.AcceptLanguage); }
             }
-            return (LocationReservationHistoryResponse)SendJson("GET", path, null, __headers, 200, typeof(LocationReservationHistoryResponse));
+            return (LocationReservationHistoryResponse)SendJson("GET", path, null, headers, 200, typeof(LocationReservationHistoryResponse));
         }
         public LocationReservationsResponse GetLocationReservations(System.String locationKid)
         {
@@ -1589,28 +1589,28 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/locations/{locationKid}/reservations";
             path = path.Replace("{locationKid}", PathValue(locationKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "from", options.From);
                 path = AddQuery(path, "days", options.Days);
-                if (options.AcceptLanguage != null) { __headers.Add("Accept-Language", options.AcceptLanguage); }
+                if (options.AcceptLanguage != null) { headers.Add("Accept-Language", options.AcceptLanguage); }
             }
-            return (LocationReservationsResponse)SendJson("GET", path, null, __headers, 200, typeof(LocationReservationsResponse));
+            return (LocationReservationsResponse)SendJson("GET", path, null, headers, 200, typeof(LocationReservationsResponse));
         }
         public LocationWeatherResponse GetLocationWeather(System.String locationKid)
         {
             System.String path = "api/v1/locations/{locationKid}/weather";
             path = path.Replace("{locationKid}", PathValue(locationKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (LocationWeatherResponse)SendJson("GET", path, null, __headers, 200, typeof(LocationWeatherResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (LocationWeatherResponse)SendJson("GET", path, null, headers, 200, typeof(LocationWeatherResponse));
         }
         public ManagerCreationResponse CreateManager()
         {
             System.String path = "api/v1/managers";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // POST with no body. Success is 201 only.
-            return (ManagerCreationResponse)SendJson("POST", path, null, __headers, 201, typeof(ManagerCreationResponse));
+            return (ManagerCreationResponse)SendJson("POST", path, null, headers, 201, typeof(ManagerCreationResponse));
         }
         public ManagerDirectoryResponse GetManagers()
         {
@@ -1619,7 +1619,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public ManagerDirectoryResponse GetManagers(GetManagersOptions options)
         {
             System.String path = "api/v1/managers";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
@@ -1628,59 +1628,59 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "sort", options.Sort);
                 path = AddQuery(path, "direction", options.Direction);
             }
-            return (ManagerDirectoryResponse)SendJson("GET", path, null, __headers, 200, typeof(ManagerDirectoryResponse));
+            return (ManagerDirectoryResponse)SendJson("GET", path, null, headers, 200, typeof(ManagerDirectoryResponse));
         }
         public ManagerInvitationResponse InviteManager(System.String managerKid, ManagerInvitationRequest body)
         {
             System.String path = "api/v1/managers/{managerKid}/invitation";
             path = path.Replace("{managerKid}", PathValue(managerKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // The invitation is accepted with 202. A 200 is treated as an error.
-            return (ManagerInvitationResponse)SendJson("POST", path, body, __headers, 202, typeof(ManagerInvitationResponse));
+            return (ManagerInvitationResponse)SendJson("POST", path, body, headers, 202, typeof(ManagerInvitationResponse));
         }
         public ManagerKidChangeResponse SetManagerKid(System.String managerKid, ManagerKidChangeRequest body)
         {
             System.String path = "api/v1/managers/{managerKid}/kids";
             path = path.Replace("{managerKid}", PathValue(managerKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ManagerKidChangeResponse)SendJson("POST", path, body, __headers, 200, typeof(ManagerKidChangeResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ManagerKidChangeResponse)SendJson("POST", path, body, headers, 200, typeof(ManagerKidChangeResponse));
         }
         public ManagerPasswordResetResponse RequestManagerPasswordReset(ManagerForgotPasswordRequest body)
         {
             System.String path = "api/v1/session/forgot-password";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // The request succeeds with 202. Any other status raises PortalApiException.
-            return (ManagerPasswordResetResponse)SendJson("POST", path, body, __headers, 202, typeof(ManagerPasswordResetResponse));
+            return (ManagerPasswordResetResponse)SendJson("POST", path, body, headers, 202, typeof(ManagerPasswordResetResponse));
         }
         public ManagerPasswordResetResponse ResetManagerPassword(ManagerResetPasswordRequest body)
         {
             System.String path = "api/v1/session/reset-password";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // Unlike the forgot-password call, this one succeeds only with 200.
-            return (ManagerPasswordResetResponse)SendJson("POST", path, body, __headers, 200, typeof(ManagerPasswordResetResponse));
+            return (ManagerPasswordResetResponse)SendJson("POST", path, body, headers, 200, typeof(ManagerPasswordResetResponse));
         }
         public ManagerPermissionRoleResponse SetManagerPermissionRole(System.String managerKid, ManagerPermissionRoleRequest body)
         {
             System.String path = "api/v1/managers/{managerKid}/permission-role";
             path = path.Replace("{managerKid}", PathValue(managerKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ManagerPermissionRoleResponse)SendJson("POST", path, body, __headers, 200, typeof(ManagerPermissionRoleResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ManagerPermissionRoleResponse)SendJson("POST", path, body, headers, 200, typeof(ManagerPermissionRoleResponse));
         }
         public ManagerOperationPermissionResponse SetManagerPermission(System.String managerKid, System.String resource, ManagerPermissionChangeRequest body)
         {
             System.String path = "api/v1/managers/{managerKid}/permissions/{resource}";
             path = path.Replace("{managerKid}", PathValue(managerKid));
             path = path.Replace("{resource}", PathValue(resource));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ManagerOperationPermissionResponse)SendJson("POST", path, body, __headers, 200, typeof(ManagerOperationPermissionResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ManagerOperationPermissionResponse)SendJson("POST", path, body, headers, 200, typeof(ManagerOperationPermissionResponse));
         }
         public ManagerProfileChangeResponse SetManagerProfileField(System.String managerKid, System.String field, ManagerProfileChangeRequest body)
         {
             System.String path = "api/v1/managers/{managerKid}/profile/{field}";
             path = path.Replace("{managerKid}", PathValue(managerKid));
             path = path.Replace("{field}", PathValue(field));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ManagerProfileChangeResponse)SendJson("POST", path, body, __headers, 200, typeof(ManagerProfileChangeResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ManagerProfileChangeResponse)SendJson("POST", path, body, headers, 200, typeof(ManagerProfileChangeResponse));
         }
         public DirectoryExportCountResponse GetManagerExportCount()
         {
@@ -1689,29 +1689,29 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public DirectoryExportCountResponse GetManagerExportCount(GetManagerExportCountOptions options)
         {
             System.String path = "api/v1/managers/export-count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "filter", options.Filter);
                 path = AddQuery(path, "sort", options.Sort);
                 path = AddQuery(path, "direction", options.Direction);
             }
-            return (DirectoryExportCountResponse)SendJson("GET", path, null, __headers, 200, typeof(DirectoryExportCountResponse));
+            return (DirectoryExportCountResponse)SendJson("GET", path, null, headers, 200, typeof(DirectoryExportCountResponse));
         }
         public ManagerDirectoryItem GetManager(System.String managerKid)
         {
             System.String path = "api/v1/managers/{managerKid}";
             path = path.Replace("{managerKid}", PathValue(managerKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ManagerDirectoryItem)SendJson("GET", path, null, __headers, 200, typeof(ManagerDirectoryItem));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ManagerDirectoryItem)SendJson("GET", path, null, headers, 200, typeof(ManagerDirectoryItem));
         }
         public ManagerEmailMatch[] GetManagersWithSameEmail(System.String managerKid)
         {
             System.String path = "api/v1/managers/{managerKid}/same-email";
             path = path.Replace("{managerKid}", PathValue(managerKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // The array comes straight from the response. A JSON null counts as an invalid shape.
-            return (ManagerEmailMatch[])SendJson("GET", path, null, __headers, 200, typeof(ManagerEmailMatch[]));
+            return (ManagerEmailMatch[])SendJson("GET", path, null, headers, 200, typeof(ManagerEmailMatch[]));
         }
         public ManagerSessionResponse LoginManager(ManagerLoginRequest body)
         {
@@ -1724,14 +1724,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public ManagerSessionResponse LoginManager(ManagerLoginRequest body, LoginManagerOptions options)
         {
             System.String path = "api/v1/session/login";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 // The header is added only when a value is given. The value is sent as it is, with
                 // no format check.
-                if (options.XPortalLoginClientIP != null) { __headers.Add("X-Portal-Login-Client-IP", options.XPortalLoginClientIP); }
+                if (options.XPortalLoginClientIP != null) { headers.Add("X-Portal-Login-Client-IP", options.XPortalLoginClientIP); }
             }
-            return (ManagerSessionResponse)SendJson("POST", path, body, __headers, 200, typeof(ManagerSessionResponse));
+            return (ManagerSessionResponse)SendJson("POST", path, body, headers, 200, typeof(ManagerSessionResponse));
         }
         /// <summary>
         /// The renewed token is returned but not stored. The caller must assign it to AccessToken
@@ -1740,8 +1740,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public ManagerSessionResponse RenewManagerSession()
         {
             System.String path = "api/v1/session/renew";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ManagerSessionResponse)SendJson("POST", path, null, __headers, 200, typeof(ManagerSessionResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ManagerSessionResponse)SendJson("POST", path, null, headers, 200, typeof(ManagerSessionResponse));
         }
         public ManagerProfileResponse GetCurrentManager()
         {
@@ -1750,26 +1750,26 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public ManagerProfileResponse GetCurrentManager(GetCurrentManagerOptions options)
         {
             System.String path = "api/v1/session/me";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 // A refresh flag is sent only when set, as lowercase text.
                 path = AddQuery(path, "refresh", options.Refresh);
             }
-            return (ManagerProfileResponse)SendJson("GET", path, null, __headers, 200, typeof(ManagerProfileResponse));
+            return (ManagerProfileResponse)SendJson("GET", path, null, headers, 200, typeof(ManagerProfileResponse));
         }
         public PersonalAccountResult RequestManagerSignUp(ManagerSignUpRequest body)
         {
             System.String path = "api/v1/session/signup";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // Sign-up requests succeed with 202. Confirmation, below, expects 200.
-            return (PersonalAccountResult)SendJson("POST", path, body, __headers, 202, typeof(PersonalAccountResult));
+            return (PersonalAccountResult)SendJson("POST", path, body, headers, 202, typeof(PersonalAccountResult));
         }
         public PersonalAccountResult ConfirmManagerSignUp(ManagerSignUpConfirmation body)
         {
             System.String path = "api/v1/session/signup-confirmation";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PersonalAccountResult)SendJson("POST", path, body, __headers, 200, typeof(PersonalAccountResult));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PersonalAccountResult)SendJson("POST", path, body, headers, 200, typeof(PersonalAccountResult));
         }
         public ManagerTabChangeResponse SetManagerTab(System.String managerKid, System.Int32 tabId, ManagerTabChangeRequest body)
         {
@@ -1777,14 +1777,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{managerKid}", PathValue(managerKid));
             // The Int32 tab id becomes a plain decimal segment, for example 3 becomes "3".
             path = path.Replace("{tabId}", PathValue(tabId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ManagerTabChangeResponse)SendJson("POST", path, body, __headers, 200, typeof(ManagerTabChangeResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ManagerTabChangeResponse)SendJson("POST", path, body, headers, 200, typeof(ManagerTabChangeResponse));
         }
         public ManagerThemeResponse SetCurrentManagerTheme(ManagerThemeRequest body)
         {
             System.String path = "api/v1/session/me/theme";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ManagerThemeResponse)SendJson("POST", path, body, __headers, 200, typeof(ManagerThemeResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ManagerThemeResponse)SendJson("POST", path, body, headers, 200, typeof(ManagerThemeResponse));
         }
         public NearestLocationItem[] GetNearestLocations()
         {
@@ -1793,7 +1793,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public NearestLocationItem[] GetNearestLocations(GetNearestLocationsOptions options)
         {
             System.String path = "api/v1/locations/nearest";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 // Each coordinate is left out when null. The server decides how a partial pair is
@@ -1801,31 +1801,31 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "latitude", options.Latitude);
                 path = AddQuery(path, "longitude", options.Longitude);
             }
-            return (NearestLocationItem[])SendJson("GET", path, null, __headers, 200, typeof(NearestLocationItem[]));
+            return (NearestLocationItem[])SendJson("GET", path, null, headers, 200, typeof(NearestLocationItem[]));
         }
         public PeopleDirectoryCount GetManagerCount()
         {
             System.String path = "api/v1/managers/count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PeopleDirectoryCount)SendJson("GET", path, null, __headers, 200, typeof(PeopleDirectoryCount));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PeopleDirectoryCount)SendJson("GET", path, null, headers, 200, typeof(PeopleDirectoryCount));
         }
         public PeopleDirectoryCount GetInstallerCount()
         {
             System.String path = "api/v1/installers/count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PeopleDirectoryCount)SendJson("GET", path, null, __headers, 200, typeof(PeopleDirectoryCount));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PeopleDirectoryCount)SendJson("GET", path, null, headers, 200, typeof(PeopleDirectoryCount));
         }
         public PersonalManagerProfile GetMyManagerProfile()
         {
             System.String path = "api/v1/session/me/profile";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PersonalManagerProfile)SendJson("GET", path, null, __headers, 200, typeof(PersonalManagerProfile));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PersonalManagerProfile)SendJson("GET", path, null, headers, 200, typeof(PersonalManagerProfile));
         }
         public PersonalAccountResult AddMyManagerWallboard(PersonalWallboardRequest body)
         {
             System.String path = "api/v1/session/me/wallboards";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PersonalAccountResult)SendJson("POST", path, body, __headers, 200, typeof(PersonalAccountResult));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PersonalAccountResult)SendJson("POST", path, body, headers, 200, typeof(PersonalAccountResult));
         }
         public PersonalWallboardsResponse GetMyManagerWallboards()
         {
@@ -1834,36 +1834,36 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public PersonalWallboardsResponse GetMyManagerWallboards(GetMyManagerWallboardsOptions options)
         {
             System.String path = "api/v1/session/me/wallboards";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "after", options.After);
             }
-            return (PersonalWallboardsResponse)SendJson("GET", path, null, __headers, 200, typeof(PersonalWallboardsResponse));
+            return (PersonalWallboardsResponse)SendJson("GET", path, null, headers, 200, typeof(PersonalWallboardsResponse));
         }
         public PersonalWallboardsResponse SaveMyManagerWallboards(SavePersonalWallboardsRequest body)
         {
             System.String path = "api/v1/session/me/wallboards";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PersonalWallboardsResponse)SendJson("PUT", path, body, __headers, 200, typeof(PersonalWallboardsResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PersonalWallboardsResponse)SendJson("PUT", path, body, headers, 200, typeof(PersonalWallboardsResponse));
         }
         public PublicWallboardEditorResponse GetPublicWallboardEditor()
         {
             System.String path = "api/v1/session/me/wallboards/public";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PublicWallboardEditorResponse)SendJson("GET", path, null, __headers, 200, typeof(PublicWallboardEditorResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PublicWallboardEditorResponse)SendJson("GET", path, null, headers, 200, typeof(PublicWallboardEditorResponse));
         }
         public PublicWallboardEditorResponse SavePublicWallboardEditor(SavePublicWallboardRequest body)
         {
             System.String path = "api/v1/session/me/wallboards/public";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PublicWallboardEditorResponse)SendJson("PUT", path, body, __headers, 200, typeof(PublicWallboardEditorResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PublicWallboardEditorResponse)SendJson("PUT", path, body, headers, 200, typeof(PublicWallboardEditorResponse));
         }
         public MovePublicWallboardPageResponse MovePublicWallboardPage(MovePublicWallboardPageRequest body)
         {
             System.String path = "api/v1/session/me/wallboards/public/move-page";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (MovePublicWallboardPageResponse)SendJson("POST", path, body, __headers, 200, typeof(MovePublicWallboardPageResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (MovePublicWallboardPageResponse)SendJson("POST", path, body, headers, 200, typeof(MovePublicWallboardPageResponse));
         }
         public WallboardDisplayResponse GetMyManagerWallboardDisplay(System.String displayId)
         {
@@ -1873,65 +1873,65 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/session/me/wallboards/display/{displayId}";
             path = path.Replace("{displayId}", PathValue(displayId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "portrait", options.Portrait);
                 // Both options are optional. Portrait is sent as lowercase text.
                 path = AddQuery(path, "after", options.After);
             }
-            return (WallboardDisplayResponse)SendJson("GET", path, null, __headers, 200, typeof(WallboardDisplayResponse));
+            return (WallboardDisplayResponse)SendJson("GET", path, null, headers, 200, typeof(WallboardDisplayResponse));
         }
         public PersonalManagerApiKey GetMyManagerApiKey()
         {
             System.String path = "api/v1/session/me/api-key";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PersonalManagerApiKey)SendJson("GET", path, null, __headers, 200, typeof(PersonalManagerApiKey));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PersonalManagerApiKey)SendJson("GET", path, null, headers, 200, typeof(PersonalManagerApiKey));
         }
         public PersonalApiKeyResponse GenerateMyManagerApiKey(PersonalApiKeyRequest body)
         {
             System.String path = "api/v1/session/me/api-key";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PersonalApiKeyResponse)SendJson("POST", path, body, __headers, 200, typeof(PersonalApiKeyResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PersonalApiKeyResponse)SendJson("POST", path, body, headers, 200, typeof(PersonalApiKeyResponse));
         }
         public PersonalManagerTabs GetMyManagerTabs()
         {
             System.String path = "api/v1/session/me/tabs";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PersonalManagerTabs)SendJson("GET", path, null, __headers, 200, typeof(PersonalManagerTabs));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PersonalManagerTabs)SendJson("GET", path, null, headers, 200, typeof(PersonalManagerTabs));
         }
         public PersonalManagerTabs SetMyManagerTab(System.Int32 tabId, PersonalTabRequest body)
         {
             System.String path = "api/v1/session/me/tabs/{tabId}";
             path = path.Replace("{tabId}", PathValue(tabId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PersonalManagerTabs)SendJson("POST", path, body, __headers, 200, typeof(PersonalManagerTabs));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PersonalManagerTabs)SendJson("POST", path, body, headers, 200, typeof(PersonalManagerTabs));
         }
         public PersonalManagerProfile SetMyManagerProfileField(System.String field, PersonalProfileRequest body)
         {
             System.String path = "api/v1/session/me/profile/{field}";
             path = path.Replace("{field}", PathValue(field));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PersonalManagerProfile)SendJson("POST", path, body, __headers, 200, typeof(PersonalManagerProfile));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PersonalManagerProfile)SendJson("POST", path, body, headers, 200, typeof(PersonalManagerProfile));
         }
         public PersonalAccountResult RequestMyManagerEmailVerification(PersonalEmailRequest body)
         {
             System.String path = "api/v1/session/me/email-verification";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // Verification requests succeed with 202, not 200.
-            return (PersonalAccountResult)SendJson("POST", path, body, __headers, 202, typeof(PersonalAccountResult));
+            return (PersonalAccountResult)SendJson("POST", path, body, headers, 202, typeof(PersonalAccountResult));
         }
         public PersonalAccountResult ConfirmMyManagerEmail(PersonalEmailConfirmation body)
         {
             System.String path = "api/v1/session/me/email-confirmation";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PersonalAccountResult)SendJson("POST", path, body, __headers, 200, typeof(PersonalAccountResult));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PersonalAccountResult)SendJson("POST", path, body, headers, 200, typeof(PersonalAccountResult));
         }
         public PersonalAccountResult ChangeMyManagerPassword(PersonalPasswordRequest body)
         {
             System.String path = "api/v1/session/me/password";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PersonalAccountResult)SendJson("POST", path, body, __headers, 200, typeof(PersonalAccountResult));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PersonalAccountResult)SendJson("POST", path, body, headers, 200, typeof(PersonalAccountResult));
         }
         public WallboardDisplayResponse GetPublicWallboard()
         {
@@ -1940,12 +1940,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public WallboardDisplayResponse GetPublicWallboard(GetPublicWallboardOptions options)
         {
             System.String path = "api/v1/public/wallboard";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "after", options.After);
             }
-            return (WallboardDisplayResponse)SendJson("GET", path, null, __headers, 200, typeof(WallboardDisplayResponse));
+            return (WallboardDisplayResponse)SendJson("GET", path, null, headers, 200, typeof(WallboardDisplayResponse));
         }
         public DirectoryExportCountResponse GetServiceExportCount()
         {
@@ -1954,14 +1954,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public DirectoryExportCountResponse GetServiceExportCount(GetServiceExportCountOptions options)
         {
             System.String path = "api/v1/services/export-count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "filter", options.Filter);
                 path = AddQuery(path, "sort", options.Sort);
                 path = AddQuery(path, "direction", options.Direction);
             }
-            return (DirectoryExportCountResponse)SendJson("GET", path, null, __headers, 200, typeof(DirectoryExportCountResponse));
+            return (DirectoryExportCountResponse)SendJson("GET", path, null, headers, 200, typeof(DirectoryExportCountResponse));
         }
         public ServiceDirectoryResponse GetServices()
         {
@@ -1970,42 +1970,42 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public ServiceDirectoryResponse GetServices(GetServicesOptions options)
         {
             System.String path = "api/v1/services";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "filter", options.Filter);
                 path = AddQuery(path, "sort", options.Sort);
                 path = AddQuery(path, "direction", options.Direction);
             }
-            return (ServiceDirectoryResponse)SendJson("GET", path, null, __headers, 200, typeof(ServiceDirectoryResponse));
+            return (ServiceDirectoryResponse)SendJson("GET", path, null, headers, 200, typeof(ServiceDirectoryResponse));
         }
         public PeopleDirectoryCount GetServiceCount()
         {
             System.String path = "api/v1/services/count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PeopleDirectoryCount)SendJson("GET", path, null, __headers, 200, typeof(PeopleDirectoryCount));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PeopleDirectoryCount)SendJson("GET", path, null, headers, 200, typeof(PeopleDirectoryCount));
         }
         public ServiceDetailsResponse GetService(System.String serviceKid)
         {
             System.String path = "api/v1/services/{serviceKid}";
             path = path.Replace("{serviceKid}", PathValue(serviceKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ServiceDetailsResponse)SendJson("GET", path, null, __headers, 200, typeof(ServiceDetailsResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ServiceDetailsResponse)SendJson("GET", path, null, headers, 200, typeof(ServiceDetailsResponse));
         }
         public ServiceDetailsResponse SetServiceProfileField(System.String serviceKid, System.String field, ServiceProfileRequest body)
         {
             System.String path = "api/v1/services/{serviceKid}/profile/{field}";
             path = path.Replace("{serviceKid}", PathValue(serviceKid));
             path = path.Replace("{field}", PathValue(field));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ServiceDetailsResponse)SendJson("POST", path, body, __headers, 200, typeof(ServiceDetailsResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ServiceDetailsResponse)SendJson("POST", path, body, headers, 200, typeof(ServiceDetailsResponse));
         }
         public ServiceApiKeyResponse GenerateServiceApiKey(System.String serviceKid, ServiceApiKeyRequest body)
         {
             System.String path = "api/v1/services/{serviceKid}/api-key";
             path = path.Replace("{serviceKid}", PathValue(serviceKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ServiceApiKeyResponse)SendJson("POST", path, body, __headers, 200, typeof(ServiceApiKeyResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ServiceApiKeyResponse)SendJson("POST", path, body, headers, 200, typeof(ServiceApiKeyResponse));
         }
         public SettlementHistoryResponse GetBankSettlements(System.String bankKid)
         {
@@ -2015,14 +2015,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/settlements";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 // Without beforePeriod the query is left out. The server then chooses the starting
                 // period.
                 path = AddQuery(path, "beforePeriod", options.BeforePeriod);
             }
-            return (SettlementHistoryResponse)SendJson("GET", path, null, __headers, 200, typeof(SettlementHistoryResponse));
+            return (SettlementHistoryResponse)SendJson("GET", path, null, headers, 200, typeof(SettlementHistoryResponse));
         }
         public SettlementDetailResponse GetBankSettlementPeriod(System.String bankKid, System.Int32 period)
         {
@@ -2030,8 +2030,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{bankKid}", PathValue(bankKid));
             // The Int32 period goes into the path through PathValue, so it can never be empty.
             path = path.Replace("{period}", PathValue(period));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (SettlementDetailResponse)SendJson("GET", path, null, __headers, 200, typeof(SettlementDetailResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (SettlementDetailResponse)SendJson("GET", path, null, headers, 200, typeof(SettlementDetailResponse));
         }
         public TenantStatusResponse GetTenantStatus()
         {
@@ -2040,12 +2040,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public TenantStatusResponse GetTenantStatus(GetTenantStatusOptions options)
         {
             System.String path = "api/v1/tenant/status";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "limit", options.Limit);
             }
-            return (TenantStatusResponse)SendJson("GET", path, null, __headers, 200, typeof(TenantStatusResponse));
+            return (TenantStatusResponse)SendJson("GET", path, null, headers, 200, typeof(TenantStatusResponse));
         }
         public TenantStatusPageResponse GetTenantStatusPage()
         {
@@ -2054,7 +2054,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public TenantStatusPageResponse GetTenantStatusPage(GetTenantStatusPageOptions options)
         {
             System.String path = "api/v1/tenant/status/page";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
@@ -2064,33 +2064,33 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 // method does not check for conflicts.
                 path = AddQuery(path, "anchor", options.Anchor);
             }
-            return (TenantStatusPageResponse)SendJson("GET", path, null, __headers, 200, typeof(TenantStatusPageResponse));
+            return (TenantStatusPageResponse)SendJson("GET", path, null, headers, 200, typeof(TenantStatusPageResponse));
         }
         public ToolTimeResponse ConvertToolTime(ToolTimeRequest body)
         {
             System.String path = "api/v1/tenant/tools/time";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ToolTimeResponse)SendJson("POST", path, body, __headers, 200, typeof(ToolTimeResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ToolTimeResponse)SendJson("POST", path, body, headers, 200, typeof(ToolTimeResponse));
         }
         public ToolKidInspectionResponse InspectToolKid(ToolKidInspectionRequest body)
         {
             System.String path = "api/v1/tenant/tools/kid";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ToolKidInspectionResponse)SendJson("POST", path, body, __headers, 200, typeof(ToolKidInspectionResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ToolKidInspectionResponse)SendJson("POST", path, body, headers, 200, typeof(ToolKidInspectionResponse));
         }
         public ToolTestMailResponse QueueMyTestMail(ToolTestMailRequest body)
         {
             System.String path = "api/v1/tenant/tools/test-mail";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // Queued test mail succeeds with 202 only.
-            return (ToolTestMailResponse)SendJson("POST", path, body, __headers, 202, typeof(ToolTestMailResponse));
+            return (ToolTestMailResponse)SendJson("POST", path, body, headers, 202, typeof(ToolTestMailResponse));
         }
         public UnitTimelineFields GetUnitTimelineFields(System.String unitKid)
         {
             System.String path = "api/v1/units/{unitKid}/timeline/fields";
             path = path.Replace("{unitKid}", PathValue(unitKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (UnitTimelineFields)SendJson("GET", path, null, __headers, 200, typeof(UnitTimelineFields));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (UnitTimelineFields)SendJson("GET", path, null, headers, 200, typeof(UnitTimelineFields));
         }
         public UnitTimelinePage GetUnitTimeline(System.String unitKid)
         {
@@ -2100,7 +2100,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/units/{unitKid}/timeline";
             path = path.Replace("{unitKid}", PathValue(unitKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "fromUtc", options.FromUtc);
@@ -2111,7 +2111,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 // The cursor is passed through as the caller gives it, escaped as a query value.
                 path = AddQuery(path, "cursor", options.Cursor);
             }
-            return (UnitTimelinePage)SendJson("GET", path, null, __headers, 200, typeof(UnitTimelinePage));
+            return (UnitTimelinePage)SendJson("GET", path, null, headers, 200, typeof(UnitTimelinePage));
         }
         public UnitDocumentPage GetUnitDocuments(System.String unitKid)
         {
@@ -2121,7 +2121,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/units/{unitKid}/documents";
             path = path.Replace("{unitKid}", PathValue(unitKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "Sort", options.Sort);
@@ -2131,7 +2131,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "Search", options.Search);
                 path = AddQuery(path, "Date", options.Date);
             }
-            return (UnitDocumentPage)SendJson("GET", path, null, __headers, 200, typeof(UnitDocumentPage));
+            return (UnitDocumentPage)SendJson("GET", path, null, headers, 200, typeof(UnitDocumentPage));
         }
         public UnitDocumentCount GetUnitDocumentsCount(System.String unitKid)
         {
@@ -2141,27 +2141,27 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/units/{unitKid}/documents/count";
             path = path.Replace("{unitKid}", PathValue(unitKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "Search", options.Search);
                 path = AddQuery(path, "Date", options.Date);
             }
-            return (UnitDocumentCount)SendJson("GET", path, null, __headers, 200, typeof(UnitDocumentCount));
+            return (UnitDocumentCount)SendJson("GET", path, null, headers, 200, typeof(UnitDocumentCount));
         }
         public DocumentNeighbors GetUnitDocumentNeighbors(System.String cycleKid)
         {
             System.String path = "api/v1/documents/{cycleKid}/neighbors";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (DocumentNeighbors)SendJson("GET", path, null, __headers, 200, typeof(DocumentNeighbors));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (DocumentNeighbors)SendJson("GET", path, null, headers, 200, typeof(DocumentNeighbors));
         }
         public UnitCycleInfoResponse GetUnitDocumentCycleInfo(System.String cycleKid)
         {
             System.String path = "api/v1/documents/{cycleKid}/cycle-info";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (UnitCycleInfoResponse)SendJson("GET", path, null, __headers, 200, typeof(UnitCycleInfoResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (UnitCycleInfoResponse)SendJson("GET", path, null, headers, 200, typeof(UnitCycleInfoResponse));
         }
         public DocumentMeasurements GetUnitDocumentMeasurements(System.String cycleKid)
         {
@@ -2171,14 +2171,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/documents/{cycleKid}/measurements";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "States", options.States);
                 path = AddQuery(path, "Settings", options.Settings);
                 path = AddQuery(path, "HistoricalMeasurements", options.HistoricalMeasurements);
             }
-            return (DocumentMeasurements)SendJson("GET", path, null, __headers, 200, typeof(DocumentMeasurements));
+            return (DocumentMeasurements)SendJson("GET", path, null, headers, 200, typeof(DocumentMeasurements));
         }
         public DocumentTable GetUnitDocumentTable(System.String cycleKid)
         {
@@ -2188,14 +2188,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/documents/{cycleKid}/table";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "States", options.States);
                 path = AddQuery(path, "Settings", options.Settings);
                 path = AddQuery(path, "HistoricalMeasurements", options.HistoricalMeasurements);
             }
-            return (DocumentTable)SendJson("GET", path, null, __headers, 200, typeof(DocumentTable));
+            return (DocumentTable)SendJson("GET", path, null, headers, 200, typeof(DocumentTable));
         }
         public PortalDownload GetUnitDocumentHtml(System.String cycleKid)
         {
@@ -2205,14 +2205,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/documents/{cycleKid}/table.html";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "States", options.States);
                 path = AddQuery(path, "Settings", options.Settings);
                 path = AddQuery(path, "HistoricalMeasurements", options.HistoricalMeasurements);
             }
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetUnitDocumentSvg(System.String cycleKid)
         {
@@ -2222,7 +2222,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/documents/{cycleKid}/graph.svg";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "States", options.States);
@@ -2232,7 +2232,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 // the three flags.
                 path = AddQuery(path, "width", options.Width);
             }
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetUnitDocumentSvg2(System.String cycleKid)
         {
@@ -2242,14 +2242,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/documents/{cycleKid}/graph2.svg";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "States", options.States);
                 path = AddQuery(path, "Settings", options.Settings);
                 path = AddQuery(path, "HistoricalMeasurements", options.HistoricalMeasurements);
             }
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public WashDocChartResponse GetUnitDocumentGraph(System.String cycleKid)
         {
@@ -2259,14 +2259,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/documents/{cycleKid}/graph";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "States", options.States);
                 path = AddQuery(path, "Settings", options.Settings);
                 path = AddQuery(path, "HistoricalMeasurements", options.HistoricalMeasurements);
             }
-            return (WashDocChartResponse)SendJson("GET", path, null, __headers, 200, typeof(WashDocChartResponse));
+            return (WashDocChartResponse)SendJson("GET", path, null, headers, 200, typeof(WashDocChartResponse));
         }
         public PortalDownload GetUnitDocumentPng(System.String cycleKid)
         {
@@ -2276,14 +2276,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/documents/{cycleKid}/graph.png";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "States", options.States);
                 path = AddQuery(path, "Settings", options.Settings);
                 path = AddQuery(path, "HistoricalMeasurements", options.HistoricalMeasurements);
             }
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetUnitDocumentIcon(System.String cycleKid)
         {
@@ -2293,14 +2293,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/documents/{cycleKid}/icon.svg";
             path = path.Replace("{cycleKid}", PathValue(cycleKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "States", options.States);
                 path = AddQuery(path, "Settings", options.Settings);
                 path = AddQuery(path, "HistoricalMeasurements", options.HistoricalMeasurements);
             }
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public OutOfOrderPage GetOutOfOrderUnits()
         {
@@ -2309,20 +2309,20 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public OutOfOrderPage GetOutOfOrderUnits(GetOutOfOrderUnitsOptions options)
         {
             System.String path = "api/v1/units/out-of-service";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
                 path = AddQuery(path, "cursor", options.Cursor);
             }
-            return (OutOfOrderPage)SendJson("GET", path, null, __headers, 200, typeof(OutOfOrderPage));
+            return (OutOfOrderPage)SendJson("GET", path, null, headers, 200, typeof(OutOfOrderPage));
         }
         public OutOfOrderRestoreResponse RestoreOutOfOrderUnit(System.String unitKid, OutOfOrderRestoreRequest body)
         {
             System.String path = "api/v1/units/{unitKid}/out-of-service/restore";
             path = path.Replace("{unitKid}", PathValue(unitKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (OutOfOrderRestoreResponse)SendJson("POST", path, body, __headers, 200, typeof(OutOfOrderRestoreResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (OutOfOrderRestoreResponse)SendJson("POST", path, body, headers, 200, typeof(OutOfOrderRestoreResponse));
         }
         public DirectoryExportCountResponse GetUnitExportCount()
         {
@@ -2331,7 +2331,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public DirectoryExportCountResponse GetUnitExportCount(GetUnitExportCountOptions options)
         {
             System.String path = "api/v1/units/export-count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "filter", options.Filter);
@@ -2344,7 +2344,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "runningOnly", options.RunningOnly);
                 path = AddQuery(path, "autoOutOfOrderOnly", options.AutoOutOfOrderOnly);
             }
-            return (DirectoryExportCountResponse)SendJson("GET", path, null, __headers, 200, typeof(DirectoryExportCountResponse));
+            return (DirectoryExportCountResponse)SendJson("GET", path, null, headers, 200, typeof(DirectoryExportCountResponse));
         }
         public DirectoryExportCountResponse GetTerminalExportCount()
         {
@@ -2353,7 +2353,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public DirectoryExportCountResponse GetTerminalExportCount(GetTerminalExportCountOptions options)
         {
             System.String path = "api/v1/terminals/export-count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "filter", options.Filter);
@@ -2365,19 +2365,19 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "terminalKid", options.TerminalKid);
                 path = AddQuery(path, "runningOnly", options.RunningOnly);
             }
-            return (DirectoryExportCountResponse)SendJson("GET", path, null, __headers, 200, typeof(DirectoryExportCountResponse));
+            return (DirectoryExportCountResponse)SendJson("GET", path, null, headers, 200, typeof(DirectoryExportCountResponse));
         }
         public ActiveUnitCountResponse GetActiveUnitCount()
         {
             System.String path = "api/v1/units/active-count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ActiveUnitCountResponse)SendJson("GET", path, null, __headers, 200, typeof(ActiveUnitCountResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ActiveUnitCountResponse)SendJson("GET", path, null, headers, 200, typeof(ActiveUnitCountResponse));
         }
         public ActiveUnitCountResponse GetActiveTerminalCount()
         {
             System.String path = "api/v1/terminals/active-count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ActiveUnitCountResponse)SendJson("GET", path, null, __headers, 200, typeof(ActiveUnitCountResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ActiveUnitCountResponse)SendJson("GET", path, null, headers, 200, typeof(ActiveUnitCountResponse));
         }
         public UnitDirectoryResponse GetUnits()
         {
@@ -2386,7 +2386,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public UnitDirectoryResponse GetUnits(GetUnitsOptions options)
         {
             System.String path = "api/v1/units";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
@@ -2402,7 +2402,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "runningOnly", options.RunningOnly);
                 path = AddQuery(path, "autoOutOfOrderOnly", options.AutoOutOfOrderOnly);
             }
-            return (UnitDirectoryResponse)SendJson("GET", path, null, __headers, 200, typeof(UnitDirectoryResponse));
+            return (UnitDirectoryResponse)SendJson("GET", path, null, headers, 200, typeof(UnitDirectoryResponse));
         }
         public UnitDirectoryResponse GetTerminals()
         {
@@ -2411,7 +2411,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public UnitDirectoryResponse GetTerminals(GetTerminalsOptions options)
         {
             System.String path = "api/v1/terminals";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
@@ -2426,7 +2426,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "terminalKid", options.TerminalKid);
                 path = AddQuery(path, "runningOnly", options.RunningOnly);
             }
-            return (UnitDirectoryResponse)SendJson("GET", path, null, __headers, 200, typeof(UnitDirectoryResponse));
+            return (UnitDirectoryResponse)SendJson("GET", path, null, headers, 200, typeof(UnitDirectoryResponse));
         }
         public UnitSettingResponse SetUnitSetting(System.String unitKid, System.String group, System.String setting, UnitSettingRequest body)
         {
@@ -2434,24 +2434,24 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{unitKid}", PathValue(unitKid));
             path = path.Replace("{group}", PathValue(group));
             path = path.Replace("{setting}", PathValue(setting));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (UnitSettingResponse)SendJson("POST", path, body, __headers, 200, typeof(UnitSettingResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (UnitSettingResponse)SendJson("POST", path, body, headers, 200, typeof(UnitSettingResponse));
         }
         public UserBalancesResponse GetBankUserBalances(System.String bankKid, UserBalancesRequest body)
         {
             System.String path = "api/v1/banks/{bankKid}/users/balances";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // Reading balances is a POST with a JSON body, so the body is serialized and checked
             // against MaxJsonResponseBytes.
-            return (UserBalancesResponse)SendJson("POST", path, body, __headers, 200, typeof(UserBalancesResponse));
+            return (UserBalancesResponse)SendJson("POST", path, body, headers, 200, typeof(UserBalancesResponse));
         }
         public UserNumberSuggestionResponse GetBankUserNumberForNewUser(System.String bankKid)
         {
             System.String path = "api/v1/banks/{bankKid}/users/next-number";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (UserNumberSuggestionResponse)SendJson("GET", path, null, __headers, 200, typeof(UserNumberSuggestionResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (UserNumberSuggestionResponse)SendJson("GET", path, null, headers, 200, typeof(UserNumberSuggestionResponse));
         }
         public UserNumberSuggestionResponse GetBankNextUserNumber(System.String bankKid)
         {
@@ -2461,37 +2461,37 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/banks/{bankKid}/users/next-number-after";
             path = path.Replace("{bankKid}", PathValue(bankKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 // The user number is optional. Without it the query string is empty.
                 path = AddQuery(path, "userNumber", options.UserNumber);
             }
-            return (UserNumberSuggestionResponse)SendJson("GET", path, null, __headers, 200, typeof(UserNumberSuggestionResponse));
+            return (UserNumberSuggestionResponse)SendJson("GET", path, null, headers, 200, typeof(UserNumberSuggestionResponse));
         }
         public UserWorkspaceResponse GetBankUserWorkspace(System.String bankKid, System.String userKid)
         {
             System.String path = "api/v1/banks/{bankKid}/users/{userKid}/workspace";
             path = path.Replace("{bankKid}", PathValue(bankKid));
             path = path.Replace("{userKid}", PathValue(userKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (UserWorkspaceResponse)SendJson("GET", path, null, __headers, 200, typeof(UserWorkspaceResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (UserWorkspaceResponse)SendJson("GET", path, null, headers, 200, typeof(UserWorkspaceResponse));
         }
         public UserActivationResponse GetBankUserActivation(System.String bankKid, System.String userKid)
         {
             System.String path = "api/v1/banks/{bankKid}/users/{userKid}/activation";
             path = path.Replace("{bankKid}", PathValue(bankKid));
             path = path.Replace("{userKid}", PathValue(userKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (UserActivationResponse)SendJson("GET", path, null, __headers, 200, typeof(UserActivationResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (UserActivationResponse)SendJson("GET", path, null, headers, 200, typeof(UserActivationResponse));
         }
         public UserWorkspaceResponse ExecuteBankUserCommand(System.String bankKid, System.String userKid, UserCommandRequest body)
         {
             System.String path = "api/v1/banks/{bankKid}/users/{userKid}/commands";
             path = path.Replace("{bankKid}", PathValue(bankKid));
             path = path.Replace("{userKid}", PathValue(userKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (UserWorkspaceResponse)SendJson("POST", path, body, __headers, 200, typeof(UserWorkspaceResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (UserWorkspaceResponse)SendJson("POST", path, body, headers, 200, typeof(UserWorkspaceResponse));
         }
         public DirectoryExportCountResponse GetUserExportCount()
         {
@@ -2500,7 +2500,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public DirectoryExportCountResponse GetUserExportCount(GetUserExportCountOptions options)
         {
             System.String path = "api/v1/users/export-count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "filter", options.Filter);
@@ -2508,7 +2508,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "direction", options.Direction);
                 path = AddQuery(path, "enabledOnly", options.EnabledOnly);
             }
-            return (DirectoryExportCountResponse)SendJson("GET", path, null, __headers, 200, typeof(DirectoryExportCountResponse));
+            return (DirectoryExportCountResponse)SendJson("GET", path, null, headers, 200, typeof(DirectoryExportCountResponse));
         }
         public UserDirectoryResponse GetUsers()
         {
@@ -2517,7 +2517,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public UserDirectoryResponse GetUsers(GetUsersOptions options)
         {
             System.String path = "api/v1/users";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
@@ -2527,21 +2527,21 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "direction", options.Direction);
                 path = AddQuery(path, "enabledOnly", options.EnabledOnly);
             }
-            return (UserDirectoryResponse)SendJson("GET", path, null, __headers, 200, typeof(UserDirectoryResponse));
+            return (UserDirectoryResponse)SendJson("GET", path, null, headers, 200, typeof(UserDirectoryResponse));
         }
         public PeopleDirectoryCount GetUserCount()
         {
             System.String path = "api/v1/users/count";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PeopleDirectoryCount)SendJson("GET", path, null, __headers, 200, typeof(PeopleDirectoryCount));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PeopleDirectoryCount)SendJson("GET", path, null, headers, 200, typeof(PeopleDirectoryCount));
         }
         public UserEvaskeriSession CreateUserEvaskeriSession(System.String userKid)
         {
             System.String path = "api/v1/users/{userKid}/evaskeri-session";
             path = path.Replace("{userKid}", PathValue(userKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // POST with no body. Success is 200 with a session object.
-            return (UserEvaskeriSession)SendJson("POST", path, null, __headers, 200, typeof(UserEvaskeriSession));
+            return (UserEvaskeriSession)SendJson("POST", path, null, headers, 200, typeof(UserEvaskeriSession));
         }
         public UserReceiptsResponse GetUserReceipts(System.String userKid)
         {
@@ -2551,14 +2551,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/users/{userKid}/receipts";
             path = path.Replace("{userKid}", PathValue(userKid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "offset", options.Offset);
                 // The offset and revision options are added only when set.
                 path = AddQuery(path, "revision", options.Revision);
             }
-            return (UserReceiptsResponse)SendJson("GET", path, null, __headers, 200, typeof(UserReceiptsResponse));
+            return (UserReceiptsResponse)SendJson("GET", path, null, headers, 200, typeof(UserReceiptsResponse));
         }
         public SearchResults SearchUsers()
         {
@@ -2567,14 +2567,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public SearchResults SearchUsers(SearchUsersOptions options)
         {
             System.String path = "api/v1/search/users";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "q", options.Q);
                 // The boolean option is sent as lowercase text.
                 path = AddQuery(path, "kidOnly", options.KidOnly);
             }
-            return (SearchResults)SendJson("GET", path, null, __headers, 200, typeof(SearchResults));
+            return (SearchResults)SendJson("GET", path, null, headers, 200, typeof(SearchResults));
         }
         public SearchResults SearchUserSms()
         {
@@ -2583,12 +2583,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public SearchResults SearchUserSms(SearchUserSmsOptions options)
         {
             System.String path = "api/v1/search/user-sms";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "q", options.Q);
             }
-            return (SearchResults)SendJson("GET", path, null, __headers, 200, typeof(SearchResults));
+            return (SearchResults)SendJson("GET", path, null, headers, 200, typeof(SearchResults));
         }
         public SearchResults SearchUserActivation()
         {
@@ -2597,18 +2597,18 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public SearchResults SearchUserActivation(SearchUserActivationOptions options)
         {
             System.String path = "api/v1/search/user-activation";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "q", options.Q);
             }
-            return (SearchResults)SendJson("GET", path, null, __headers, 200, typeof(SearchResults));
+            return (SearchResults)SendJson("GET", path, null, headers, 200, typeof(SearchResults));
         }
         public WallboardBankStorageResponse GetMyWallboardBankStorage()
         {
             System.String path = "api/v1/session/me/wallboards/bank-storage";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (WallboardBankStorageResponse)SendJson("GET", path, null, __headers, 200, typeof(WallboardBankStorageResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (WallboardBankStorageResponse)SendJson("GET", path, null, headers, 200, typeof(WallboardBankStorageResponse));
         }
         public WallboardBankStorageResponse GetWallboardDisplayBankStorage(System.String displayId)
         {
@@ -2618,12 +2618,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/session/me/wallboards/display/{displayId}/bank-storage";
             path = path.Replace("{displayId}", PathValue(displayId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "portrait", options.Portrait);
             }
-            return (WallboardBankStorageResponse)SendJson("GET", path, null, __headers, 200, typeof(WallboardBankStorageResponse));
+            return (WallboardBankStorageResponse)SendJson("GET", path, null, headers, 200, typeof(WallboardBankStorageResponse));
         }
         public WallboardLocationInfoResponse GetMyWallboardLocationInfo()
         {
@@ -2632,12 +2632,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public WallboardLocationInfoResponse GetMyWallboardLocationInfo(GetMyWallboardLocationInfoOptions options)
         {
             System.String path = "api/v1/session/me/wallboards/location-info";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "locationKid", options.LocationKid);
             }
-            return (WallboardLocationInfoResponse)SendJson("GET", path, null, __headers, 200, typeof(WallboardLocationInfoResponse));
+            return (WallboardLocationInfoResponse)SendJson("GET", path, null, headers, 200, typeof(WallboardLocationInfoResponse));
         }
         public WallboardLocationInfoResponse GetWallboardDisplayLocationInfo(System.String displayId)
         {
@@ -2647,19 +2647,19 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/session/me/wallboards/display/{displayId}/location-info";
             path = path.Replace("{displayId}", PathValue(displayId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "locationKid", options.LocationKid);
                 path = AddQuery(path, "portrait", options.Portrait);
             }
-            return (WallboardLocationInfoResponse)SendJson("GET", path, null, __headers, 200, typeof(WallboardLocationInfoResponse));
+            return (WallboardLocationInfoResponse)SendJson("GET", path, null, headers, 200, typeof(WallboardLocationInfoResponse));
         }
         public WallboardLocationMapResponse GetMyWallboardLocationMap()
         {
             System.String path = "api/v1/session/me/wallboards/location-map";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (WallboardLocationMapResponse)SendJson("GET", path, null, __headers, 200, typeof(WallboardLocationMapResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (WallboardLocationMapResponse)SendJson("GET", path, null, headers, 200, typeof(WallboardLocationMapResponse));
         }
         public WallboardLocationMapResponse GetWallboardDisplayLocationMap(System.String displayId)
         {
@@ -2669,18 +2669,18 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/session/me/wallboards/display/{displayId}/location-map";
             path = path.Replace("{displayId}", PathValue(displayId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "portrait", options.Portrait);
             }
-            return (WallboardLocationMapResponse)SendJson("GET", path, null, __headers, 200, typeof(WallboardLocationMapResponse));
+            return (WallboardLocationMapResponse)SendJson("GET", path, null, headers, 200, typeof(WallboardLocationMapResponse));
         }
         public ActiveManagerStatisticsResponse GetMyWallboardActiveManagers()
         {
             System.String path = "api/v1/session/me/wallboards/active-managers";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ActiveManagerStatisticsResponse)SendJson("GET", path, null, __headers, 200, typeof(ActiveManagerStatisticsResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ActiveManagerStatisticsResponse)SendJson("GET", path, null, headers, 200, typeof(ActiveManagerStatisticsResponse));
         }
         public ActiveManagerStatisticsResponse GetWallboardDisplayActiveManagers(System.String displayId)
         {
@@ -2690,20 +2690,20 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/session/me/wallboards/display/{displayId}/active-managers";
             path = path.Replace("{displayId}", PathValue(displayId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "portrait", options.Portrait);
             }
-            return (ActiveManagerStatisticsResponse)SendJson("GET", path, null, __headers, 200, typeof(ActiveManagerStatisticsResponse));
+            return (ActiveManagerStatisticsResponse)SendJson("GET", path, null, headers, 200, typeof(ActiveManagerStatisticsResponse));
         }
         public ApplicationLoadHistoryResponse GetMyWallboardApplicationLoadHistory(System.Int32 widgetType)
         {
             System.String path = "api/v1/session/me/wallboards/application-load-history/{widgetType}";
             // The Int32 widget type becomes a decimal path segment.
             path = path.Replace("{widgetType}", PathValue(widgetType));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ApplicationLoadHistoryResponse)SendJson("GET", path, null, __headers, 200, typeof(ApplicationLoadHistoryResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ApplicationLoadHistoryResponse)SendJson("GET", path, null, headers, 200, typeof(ApplicationLoadHistoryResponse));
         }
         public ApplicationLoadHistoryResponse GetWallboardDisplayApplicationLoadHistory(System.Int32 widgetType, System.String displayId)
         {
@@ -2716,19 +2716,19 @@ namespace Jalladex.Flex.Portal.Client.Net45
             // values are escaped and cannot contain a placeholder.
             path = path.Replace("{widgetType}", PathValue(widgetType));
             path = path.Replace("{displayId}", PathValue(displayId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "portrait", options.Portrait);
             }
-            return (ApplicationLoadHistoryResponse)SendJson("GET", path, null, __headers, 200, typeof(ApplicationLoadHistoryResponse));
+            return (ApplicationLoadHistoryResponse)SendJson("GET", path, null, headers, 200, typeof(ApplicationLoadHistoryResponse));
         }
         public WallboardPairingStarted StartWallboardPairing(StartWallboardPairing body)
         {
             System.String path = "api/v1/wallboard/pairings";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // The request body is serialized as JSON before sending. Success is 200 only.
-            return (WallboardPairingStarted)SendJson("POST", path, body, __headers, 200, typeof(WallboardPairingStarted));
+            return (WallboardPairingStarted)SendJson("POST", path, body, headers, 200, typeof(WallboardPairingStarted));
         }
         public WallboardPairingInfo[] FindWallboardPairings()
         {
@@ -2737,69 +2737,69 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public WallboardPairingInfo[] FindWallboardPairings(FindWallboardPairingsOptions options)
         {
             System.String path = "api/v1/wallboard/pairings";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 // When no display id is given, the pairing list is requested with no filter.
                 path = AddQuery(path, "displayId", options.DisplayId);
             }
-            return (WallboardPairingInfo[])SendJson("GET", path, null, __headers, 200, typeof(WallboardPairingInfo[]));
+            return (WallboardPairingInfo[])SendJson("GET", path, null, headers, 200, typeof(WallboardPairingInfo[]));
         }
         public WallboardPairingInfo GetWallboardPairing(System.String pairingId)
         {
             System.String path = "api/v1/wallboard/pairings/{pairingId}";
             path = path.Replace("{pairingId}", PathValue(pairingId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (WallboardPairingInfo)SendJson("GET", path, null, __headers, 200, typeof(WallboardPairingInfo));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (WallboardPairingInfo)SendJson("GET", path, null, headers, 200, typeof(WallboardPairingInfo));
         }
         public void ApproveWallboardPairing(System.String pairingId, ApproveWallboardPairing body)
         {
             System.String path = "api/v1/wallboard/pairings/{pairingId}/approve";
             path = path.Replace("{pairingId}", PathValue(pairingId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // Success is exactly 204. Any other status, including 200, raises PortalApiException.
             // Nothing is returned.
-            SendJson("POST", path, body, __headers, 204, typeof(System.Object));
+            SendJson("POST", path, body, headers, 204, typeof(System.Object));
         }
         public WallboardPairingToken RedeemWallboardPairing(System.String pairingId, RedeemWallboardPairing body)
         {
             System.String path = "api/v1/wallboard/pairings/{pairingId}/token";
             path = path.Replace("{pairingId}", PathValue(pairingId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // The returned token is given to the caller and is not stored as this client's
             // session.
-            return (WallboardPairingToken)SendJson("POST", path, body, __headers, 200, typeof(WallboardPairingToken));
+            return (WallboardPairingToken)SendJson("POST", path, body, headers, 200, typeof(WallboardPairingToken));
         }
         public WallboardDeviceChallenge ChallengeWallboardDevice(System.String deviceId)
         {
             System.String path = "api/v1/wallboard/devices/{deviceId}/challenge";
             path = path.Replace("{deviceId}", PathValue(deviceId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // POST with no body, expecting 200.
-            return (WallboardDeviceChallenge)SendJson("POST", path, null, __headers, 200, typeof(WallboardDeviceChallenge));
+            return (WallboardDeviceChallenge)SendJson("POST", path, null, headers, 200, typeof(WallboardDeviceChallenge));
         }
         public WallboardPairingToken ResumeWallboardSession(System.String deviceId, ResumeWallboardSession body)
         {
             System.String path = "api/v1/wallboard/devices/{deviceId}/session";
             path = path.Replace("{deviceId}", PathValue(deviceId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // As with redeeming, the returned token is not stored on this client.
-            return (WallboardPairingToken)SendJson("POST", path, body, __headers, 200, typeof(WallboardPairingToken));
+            return (WallboardPairingToken)SendJson("POST", path, body, headers, 200, typeof(WallboardPairingToken));
         }
         public WallboardDeviceInfo GetWallboardDevice(System.String deviceId)
         {
             System.String path = "api/v1/wallboard/devices/{deviceId}";
             path = path.Replace("{deviceId}", PathValue(deviceId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (WallboardDeviceInfo)SendJson("GET", path, null, __headers, 200, typeof(WallboardDeviceInfo));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (WallboardDeviceInfo)SendJson("GET", path, null, headers, 200, typeof(WallboardDeviceInfo));
         }
         public void RevokeWallboardDevice(System.String deviceId)
         {
             System.String path = "api/v1/wallboard/devices/{deviceId}";
             path = path.Replace("{deviceId}", PathValue(deviceId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // DELETE with no body. Success is exactly 204, and any other status throws.
-            SendJson("DELETE", path, null, __headers, 204, typeof(System.Object));
+            SendJson("DELETE", path, null, headers, 204, typeof(System.Object));
         }
         public PlexSearchResponse SearchMyWallboardPlex()
         {
@@ -2808,12 +2808,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public PlexSearchResponse SearchMyWallboardPlex(SearchMyWallboardPlexOptions options)
         {
             System.String path = "api/v1/session/me/wallboards/plex/search";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "query", options.Query);
             }
-            return (PlexSearchResponse)SendJson("GET", path, null, __headers, 200, typeof(PlexSearchResponse));
+            return (PlexSearchResponse)SendJson("GET", path, null, headers, 200, typeof(PlexSearchResponse));
         }
         public PlexQueueResponse GetMyWallboardPlexQueue()
         {
@@ -2822,14 +2822,14 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public PlexQueueResponse GetMyWallboardPlexQueue(GetMyWallboardPlexQueueOptions options)
         {
             System.String path = "api/v1/session/me/wallboards/plex/queue";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "reference", options.Reference);
                 path = AddQuery(path, "displayId", options.DisplayId);
                 path = AddQuery(path, "portrait", options.Portrait);
             }
-            return (PlexQueueResponse)SendJson("GET", path, null, __headers, 200, typeof(PlexQueueResponse));
+            return (PlexQueueResponse)SendJson("GET", path, null, headers, 200, typeof(PlexQueueResponse));
         }
         public PlexStartResponse StartMyWallboardPlexPlayback()
         {
@@ -2839,7 +2839,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public PlexStartResponse StartMyWallboardPlexPlayback(StartMyWallboardPlexPlaybackOptions options)
         {
             System.String path = "api/v1/session/me/wallboards/plex/start";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "reference", options.Reference);
@@ -2848,25 +2848,25 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "portrait", options.Portrait);
             }
             // This GET starts playback and expects 200 with a JSON body.
-            return (PlexStartResponse)SendJson("GET", path, null, __headers, 200, typeof(PlexStartResponse));
+            return (PlexStartResponse)SendJson("GET", path, null, headers, 200, typeof(PlexStartResponse));
         }
         public PortalDownload ReadMyWallboardPlexStream(System.String ticket)
         {
             System.String path = "api/v1/session/me/wallboards/plex/stream/{ticket}";
             path = path.Replace("{ticket}", PathValue(ticket));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // The stream is handed back open inside PortalDownload. The ticket is escaped into a
             // single path segment.
-            return SendDownload("GET", path, null, __headers, 200);
+            return SendDownload("GET", path, null, headers, 200);
         }
         public void StopMyWallboardPlexPlayback(System.String ticket)
         {
             System.String path = "api/v1/session/me/wallboards/plex/stop/{ticket}";
             path = path.Replace("{ticket}", PathValue(ticket));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // This GET expects 204. A 200 with content counts as failure and throws with that
             // content as the error text.
-            SendJson("GET", path, null, __headers, 204, typeof(System.Object));
+            SendJson("GET", path, null, headers, 204, typeof(System.Object));
         }
         public WallboardReservationCalendarResponse GetMyWallboardReservationCalendar()
         {
@@ -2875,12 +2875,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public WallboardReservationCalendarResponse GetMyWallboardReservationCalendar(GetMyWallboardReservationCalendarOptions options)
         {
             System.String path = "api/v1/session/me/wallboards/reservation-calendar";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "locationKid", options.LocationKid);
             }
-            return (WallboardReservationCalendarResponse)SendJson("GET", path, null, __headers, 200, typeof(WallboardReservationCalendarResponse));
+            return (WallboardReservationCalendarResponse)SendJson("GET", path, null, headers, 200, typeof(WallboardReservationCalendarResponse));
         }
         public WallboardReservationCalendarResponse GetWallboardDisplayReservationCalendar(System.String displayId)
         {
@@ -2890,13 +2890,13 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/session/me/wallboards/display/{displayId}/reservation-calendar";
             path = path.Replace("{displayId}", PathValue(displayId));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "locationKid", options.LocationKid);
                 path = AddQuery(path, "portrait", options.Portrait);
             }
-            return (WallboardReservationCalendarResponse)SendJson("GET", path, null, __headers, 200, typeof(WallboardReservationCalendarResponse));
+            return (WallboardReservationCalendarResponse)SendJson("GET", path, null, headers, 200, typeof(WallboardReservationCalendarResponse));
         }
         public VideoSearchResponse SearchMyWallboardVideos()
         {
@@ -2905,28 +2905,28 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public VideoSearchResponse SearchMyWallboardVideos(SearchMyWallboardVideosOptions options)
         {
             System.String path = "api/v1/session/me/wallboards/videos/search";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "widgetType", options.WidgetType);
                 path = AddQuery(path, "query", options.Query);
             }
-            return (VideoSearchResponse)SendJson("GET", path, null, __headers, 200, typeof(VideoSearchResponse));
+            return (VideoSearchResponse)SendJson("GET", path, null, headers, 200, typeof(VideoSearchResponse));
         }
         public PortalDownload GetPortalAppDownloadPage()
         {
             // This path has no "api/v1/" prefix. It still resolves under the configured base path
             // and must pass the same authority check.
             System.String path = "download";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload DownloadPortalWindowsAppInstaller(System.String architecture)
         {
             System.String path = "download/windows/{architecture}/portal.appinstaller";
             path = path.Replace("{architecture}", PathValue(architecture));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload DownloadPortalWindowsPackage(System.String architecture, System.String fileName)
         {
@@ -2935,8 +2935,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             // The file name is escaped into one segment, so "a/b" is sent as "a%2Fb". The names
             // "." and ".." are rejected.
             path = path.Replace("{fileName}", PathValue(fileName));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetCircleGradient(System.String colors)
         {
@@ -2944,8 +2944,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             // Color lists are escaped as one segment. For example, "#fff" becomes "%23fff", so it
             // cannot start a URI fragment.
             path = path.Replace("{colors}", PathValue(colors));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetCircleGradientSized(System.String colors, System.Int32 width, System.Int32 height)
         {
@@ -2955,8 +2955,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             // give "200x100.svg".
             path = path.Replace("{width}", PathValue(width));
             path = path.Replace("{height}", PathValue(height));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetCircleProgress(System.String background, System.String colors, System.Int32 percent)
         {
@@ -2965,8 +2965,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{colors}", PathValue(colors));
             // The percent is sent as it is. This method does not clamp it to any range.
             path = path.Replace("{percent}", PathValue(percent));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetCircleProgressSized(System.String background, System.String colors, System.Int32 percent, System.Int32 width, System.Int32 height)
         {
@@ -2976,15 +2976,15 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{percent}", PathValue(percent));
             path = path.Replace("{width}", PathValue(width));
             path = path.Replace("{height}", PathValue(height));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetCircleRunning(System.String color)
         {
             System.String path = "api/v1/circles/running/{color}.svg";
             path = path.Replace("{color}", PathValue(color));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetCircleRunningSized(System.String color, System.Int32 width, System.Int32 height)
         {
@@ -2992,8 +2992,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{color}", PathValue(color));
             path = path.Replace("{width}", PathValue(width));
             path = path.Replace("{height}", PathValue(height));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetLinearGradient(System.String colors, System.Double angle)
         {
@@ -3002,8 +3002,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             // The Double angle uses invariant formatting, so 22.5 becomes "22.5". The "." stays
             // unescaped and lies before the literal ".svg".
             path = path.Replace("{angle}", PathValue(angle));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetLinearGradientSized(System.String colors, System.Double angle, System.Int32 width, System.Int32 height)
         {
@@ -3012,8 +3012,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{angle}", PathValue(angle));
             path = path.Replace("{width}", PathValue(width));
             path = path.Replace("{height}", PathValue(height));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public IconPresentationResponse GetIconPresentation()
         {
@@ -3022,7 +3022,7 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public IconPresentationResponse GetIconPresentation(GetIconPresentationOptions options)
         {
             System.String path = "api/v1/icon/presentation";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "iconKid", options.IconKid);
@@ -3031,16 +3031,16 @@ namespace Jalladex.Flex.Portal.Client.Net45
                 path = AddQuery(path, "color", options.Color);
                 path = AddQuery(path, "useCalendarText", options.UseCalendarText);
             }
-            return (IconPresentationResponse)SendJson("GET", path, null, __headers, 200, typeof(IconPresentationResponse));
+            return (IconPresentationResponse)SendJson("GET", path, null, headers, 200, typeof(IconPresentationResponse));
         }
         public System.String[] GetIconAssetCatalog(System.String iconSet)
         {
             System.String path = "api/v1/icon/catalog/{iconSet}";
             path = path.Replace("{iconSet}", PathValue(iconSet));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             // The icon set is escaped into one segment. A null deserialized array counts as an
             // invalid shape.
-            return (System.String[])SendJson("GET", path, null, __headers, 200, typeof(System.String[]));
+            return (System.String[])SendJson("GET", path, null, headers, 200, typeof(System.String[]));
         }
         public PortalDownload GetIconFromSet(System.String iconSet, System.String kid, System.String format)
         {
@@ -3051,8 +3051,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             // own, so a "/" in either value cannot add a segment. A kid of "." or ".." is
             // rejected.
             path = path.Replace("{format}", PathValue(format));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetIconImageFromSet(System.String iconSet, System.String kid, System.Int32 size, System.String format)
         {
@@ -3061,8 +3061,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{kid}", PathValue(kid));
             path = path.Replace("{size}", PathValue(size));
             path = path.Replace("{format}", PathValue(format));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetIconImageWithBackgroundFromSet(System.String iconSet, System.String kid, System.String backColor, System.Int32 size, System.String format)
         {
@@ -3072,23 +3072,23 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{backColor}", PathValue(backColor));
             path = path.Replace("{size}", PathValue(size));
             path = path.Replace("{format}", PathValue(format));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexLogo(System.String color)
         {
             System.String path = "api/v1/logos/jalladex/{color}.svg";
             path = path.Replace("{color}", PathValue(color));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexLogoSized(System.String color, System.Int32 width)
         {
             System.String path = "api/v1/logos/jalladex/{color}/{width}.svg";
             path = path.Replace("{color}", PathValue(color));
             path = path.Replace("{width}", PathValue(width));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexLogoWithBackground(System.String color, System.String background, System.Int32 width)
         {
@@ -3096,16 +3096,16 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{color}", PathValue(color));
             path = path.Replace("{background}", PathValue(background));
             path = path.Replace("{width}", PathValue(width));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexLogoParts(System.String parts, System.String color)
         {
             System.String path = "api/v1/logos/jalladex/{parts}/{color}.svg";
             path = path.Replace("{parts}", PathValue(parts));
             path = path.Replace("{color}", PathValue(color));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexLogoPartsSized(System.String parts, System.String color, System.Int32 width)
         {
@@ -3113,8 +3113,8 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{parts}", PathValue(parts));
             path = path.Replace("{color}", PathValue(color));
             path = path.Replace("{width}", PathValue(width));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexLogoPartsWithBackground(System.String parts, System.String color, System.String background, System.Int32 width)
         {
@@ -3123,23 +3123,23 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{color}", PathValue(color));
             path = path.Replace("{background}", PathValue(background));
             path = path.Replace("{width}", PathValue(width));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexText(System.String color)
         {
             System.String path = "api/v1/logos/jalladex-text/{color}.svg";
             path = path.Replace("{color}", PathValue(color));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexTextSized(System.String color, System.Int32 width)
         {
             System.String path = "api/v1/logos/jalladex-text/{color}/{width}.svg";
             path = path.Replace("{color}", PathValue(color));
             path = path.Replace("{width}", PathValue(width));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexTextWithBackground(System.String color, System.String background, System.Int32 width)
         {
@@ -3147,23 +3147,23 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{color}", PathValue(color));
             path = path.Replace("{background}", PathValue(background));
             path = path.Replace("{width}", PathValue(width));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexLogoText(System.String color)
         {
             System.String path = "api/v1/logos/jalladex-logo-text/{color}.svg";
             path = path.Replace("{color}", PathValue(color));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexLogoTextSized(System.String color, System.Int32 width)
         {
             System.String path = "api/v1/logos/jalladex-logo-text/{color}/{width}.svg";
             path = path.Replace("{color}", PathValue(color));
             path = path.Replace("{width}", PathValue(width));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PortalDownload GetJalladexLogoTextWithBackground(System.String color, System.String background, System.Int32 width)
         {
@@ -3171,20 +3171,20 @@ namespace Jalladex.Flex.Portal.Client.Net45
             path = path.Replace("{color}", PathValue(color));
             path = path.Replace("{background}", PathValue(background));
             path = path.Replace("{width}", PathValue(width));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public CycleChartPresentationResponse GetCycleChartPresentation()
         {
             System.String path = "api/v1/public/cycle-chart/presentation";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (CycleChartPresentationResponse)SendJson("GET", path, null, __headers, 200, typeof(CycleChartPresentationResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (CycleChartPresentationResponse)SendJson("GET", path, null, headers, 200, typeof(CycleChartPresentationResponse));
         }
         public LiveMachineResponse[] GetPublicLiveMachines()
         {
             System.String path = "api/v1/public/statistics/live-machines";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (LiveMachineResponse[])SendJson("GET", path, null, __headers, 200, typeof(LiveMachineResponse[]));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (LiveMachineResponse[])SendJson("GET", path, null, headers, 200, typeof(LiveMachineResponse[]));
         }
         public PublicMachineErrorsPage GetPublicMachineErrors()
         {
@@ -3193,26 +3193,26 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public PublicMachineErrorsPage GetPublicMachineErrors(GetPublicMachineErrorsOptions options)
         {
             System.String path = "api/v1/public/widgets/machine-errors";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
                 path = AddQuery(path, "cursor", options.Cursor);
             }
-            return (PublicMachineErrorsPage)SendJson("GET", path, null, __headers, 200, typeof(PublicMachineErrorsPage));
+            return (PublicMachineErrorsPage)SendJson("GET", path, null, headers, 200, typeof(PublicMachineErrorsPage));
         }
         public PublicCameraPhoto[] GetPublicRecentCameraPhotos()
         {
             System.String path = "api/v1/public/camera/photos";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PublicCameraPhoto[])SendJson("GET", path, null, __headers, 200, typeof(PublicCameraPhoto[]));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PublicCameraPhoto[])SendJson("GET", path, null, headers, 200, typeof(PublicCameraPhoto[]));
         }
         public PortalDownload GetPublicCameraThumbnail(System.String id)
         {
             System.String path = "api/v1/public/camera/photos/{id}/thumbnail";
             path = path.Replace("{id}", PathValue(id));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PublicCycleWidgetResponse GetPublicCycleWidget()
         {
@@ -3221,20 +3221,20 @@ namespace Jalladex.Flex.Portal.Client.Net45
         public PublicCycleWidgetResponse GetPublicCycleWidget(GetPublicCycleWidgetOptions options)
         {
             System.String path = "api/v1/public/widgets/cycle";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "cycleKid", options.CycleKid);
                 path = AddQuery(path, "unitKid", options.UnitKid);
             }
-            return (PublicCycleWidgetResponse)SendJson("GET", path, null, __headers, 200, typeof(PublicCycleWidgetResponse));
+            return (PublicCycleWidgetResponse)SendJson("GET", path, null, headers, 200, typeof(PublicCycleWidgetResponse));
         }
         public PortalDownload GetPublicPurchasesChart(System.String color)
         {
             System.String path = "api/v1/public/statistics/purchases/chart/{color}.svg";
             path = path.Replace("{color}", PathValue(color));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return SendDownload("GET", path, null, __headers, 200);
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return SendDownload("GET", path, null, headers, 200);
         }
         public PurchaseMapSnapshot GetPublicDisp73()
         {
@@ -3244,12 +3244,12 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             // The path segment is a fixed literal. Only the limit option varies.
             System.String path = "api/v1/public/displays/Map1";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "limit", options.Limit);
             }
-            return (PurchaseMapSnapshot)SendJson("GET", path, null, __headers, 200, typeof(PurchaseMapSnapshot));
+            return (PurchaseMapSnapshot)SendJson("GET", path, null, headers, 200, typeof(PurchaseMapSnapshot));
         }
         public PublicScopedProgressResponse GetPublicScopedUnitProgress(System.String kid)
         {
@@ -3259,61 +3259,61 @@ namespace Jalladex.Flex.Portal.Client.Net45
         {
             System.String path = "api/v1/public/widgets/progress/{kid}";
             path = path.Replace("{kid}", PathValue(kid));
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
             if (options != null)
             {
                 path = AddQuery(path, "pageSize", options.PageSize);
                 path = AddQuery(path, "cursor", options.Cursor);
             }
-            return (PublicScopedProgressResponse)SendJson("GET", path, null, __headers, 200, typeof(PublicScopedProgressResponse));
+            return (PublicScopedProgressResponse)SendJson("GET", path, null, headers, 200, typeof(PublicScopedProgressResponse));
         }
         public PurchasesResponse GetPublicPurchases()
         {
             System.String path = "api/v1/public/statistics/purchases";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PurchasesResponse)SendJson("GET", path, null, __headers, 200, typeof(PurchasesResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PurchasesResponse)SendJson("GET", path, null, headers, 200, typeof(PurchasesResponse));
         }
         public ActiveUsersResponse GetPublicActiveUsers()
         {
             System.String path = "api/v1/public/statistics/active-users";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ActiveUsersResponse)SendJson("GET", path, null, __headers, 200, typeof(ActiveUsersResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ActiveUsersResponse)SendJson("GET", path, null, headers, 200, typeof(ActiveUsersResponse));
         }
         public PublicWidgetPresentationResponse GetPublicWidgetPresentation()
         {
             System.String path = "api/v1/public/widgets";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (PublicWidgetPresentationResponse)SendJson("GET", path, null, __headers, 200, typeof(PublicWidgetPresentationResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (PublicWidgetPresentationResponse)SendJson("GET", path, null, headers, 200, typeof(PublicWidgetPresentationResponse));
         }
         public ReservationsStatisticsResponse GetPublicReservations()
         {
             System.String path = "api/v1/public/statistics/reservations";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ReservationsStatisticsResponse)SendJson("GET", path, null, __headers, 200, typeof(ReservationsStatisticsResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ReservationsStatisticsResponse)SendJson("GET", path, null, headers, 200, typeof(ReservationsStatisticsResponse));
         }
         public ReservedMachinesStatisticsResponse GetPublicReservedMachines()
         {
             System.String path = "api/v1/public/statistics/reserved-machines";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ReservedMachinesStatisticsResponse)SendJson("GET", path, null, __headers, 200, typeof(ReservedMachinesStatisticsResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ReservedMachinesStatisticsResponse)SendJson("GET", path, null, headers, 200, typeof(ReservedMachinesStatisticsResponse));
         }
         public RunningMachineResponse[] GetPublicRunningMachineList()
         {
             System.String path = "api/v1/public/statistics/running-units";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (RunningMachineResponse[])SendJson("GET", path, null, __headers, 200, typeof(RunningMachineResponse[]));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (RunningMachineResponse[])SendJson("GET", path, null, headers, 200, typeof(RunningMachineResponse[]));
         }
         public RunningMachinesResponse GetPublicRunningMachines()
         {
             System.String path = "api/v1/public/statistics/running-machines";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (RunningMachinesResponse)SendJson("GET", path, null, __headers, 200, typeof(RunningMachinesResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (RunningMachinesResponse)SendJson("GET", path, null, headers, 200, typeof(RunningMachinesResponse));
         }
         public ApiStatusResponse GetPortalStatus()
         {
             System.String path = "api/v1/status";
-            System.Collections.Generic.Dictionary<System.String, System.String> __headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            return (ApiStatusResponse)SendJson("GET", path, null, __headers, 200, typeof(ApiStatusResponse));
+            System.Collections.Generic.Dictionary<System.String, System.String> headers = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            return (ApiStatusResponse)SendJson("GET", path, null, headers, 200, typeof(ApiStatusResponse));
         }
     }
 }
