@@ -1,5 +1,3 @@
-using Jalladex.Flex.Portal.Client;
-
 namespace Jalladex.Flex.Portal.Client.Net45 {
 /// <summary>
 /// Restore request carrying only the expected revision string.

@@ -1,5 +1,3 @@
-using Jalladex.Flex.Portal.Client;
-
 namespace Jalladex.Flex.Portal.Client.Net45 {
 /// <summary>
 /// Result holding a single Code string, which is null when the field is absent.

@@ -1,5 +1,3 @@
-using Jalladex.Flex.Portal.Client;
-
 namespace Jalladex.Flex.Portal.Client.Net45 {
 /// <summary>
 /// ApiKey holds the key as a plain string. Details carries HasApiKey and Revision separately.

@@ -1,5 +1,3 @@
-using Jalladex.Flex.Portal.Client;
-
 namespace Jalladex.Flex.Portal.Client.Net45 {
 /// <summary>
 /// Changing the e-mail also sends the current password. Language is a string here, unlike the int?

@@ -1,5 +1,4 @@
 using System;
-using Jalladex.Flex.Portal.Client;
 
 namespace Jalladex.Flex.Portal.Client.Net45 {
 /// <summary>

@@ -1,5 +1,3 @@
-using Jalladex.Flex.Portal.Client;
-
 namespace Jalladex.Flex.Portal.Client.Net45 {
 /// <summary>
 /// Password and ConfirmPassword are both sent as given, and this class does not compare them.

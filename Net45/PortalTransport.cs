@@ -1,5 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-
 namespace Jalladex.Flex.Portal.Client.Net45
 {
     /// <summary>

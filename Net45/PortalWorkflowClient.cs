@@ -1,5 +1,3 @@
-using System.Runtime.ExceptionServices;
-
 namespace Jalladex.Flex.Portal.Client.Net45
 {
     /// <summary>

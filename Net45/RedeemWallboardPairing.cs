@@ -1,5 +1,3 @@
-using Jalladex.Flex.Portal.Client;
-
 namespace Jalladex.Flex.Portal.Client.Net45 {
 /// <summary>
 /// Carries only the DeviceCode string.
